@@ -1,0 +1,6 @@
+namespace StockMng.Bom
+{
+    class billofmaterial
+    {
+    }
+}

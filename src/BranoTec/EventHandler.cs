@@ -1,0 +1,6 @@
+using System;
+
+namespace BranoTec
+{
+    public delegate void MinTrayBtnClickedEventHandler(object sender, EventArgs e);
+}
