@@ -7,7 +7,7 @@ namespace StockMng
 {
     class FarnellAPI : SellerAPI
     {
-        private const string baseRequestURL = "https://api.element14.com/catalog/products";
+        private static readonly string baseRequestURL = System.Configuration.ConfigurationManager.AppSettings["FarnellURL"] ?? "https://api.element14.com/catalog/products";
         private const string storeInfo = @"cz.farnell.com";
         string[] term = new string[] {@"any:" ,@"id:", @"manuPartNum:"};
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using MySql.Data;
 using MySql.Data.MySqlClient;
 using System.Data.SqlClient;
+using CompanyMngCommon;
 
 namespace StockMng
 {

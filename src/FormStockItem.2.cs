@@ -472,7 +472,7 @@ namespace StockMng
                 column.Visible = false;
 
             dgvStockQuantities.Columns["StockName"].HeaderText = "Sklad";
-            dgvStockQuantities.Columns["Stockname"].Visible = true;
+            dgvStockQuantities.Columns["StockName"].Visible = true;
             dgvStockQuantities.Columns["StockName"].Width = 200;
 
             dgvStockQuantities.Columns["Quantity"].HeaderText = "Stav [" + tbQuantityUnits.Text + "]";
@@ -781,6 +781,30 @@ namespace StockMng
             string sSql = string.Format("SELECT * FROM tblSaleItems WHERE StockItemId = '" + nStockItemId.ToString() + "'" + "ORDER BY Id ASC;");
             myPsql.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
             editSaleItem(tab2dgvSaleItems.RowCount - 1);
+        }
+
+        private void btnUpdatePriceList_Click(object sender, EventArgs e)
+        {
+            FarnellAPI farnell = new FarnellAPI();
+            TextBox[] tbQuantity = { tab2tbQuantity1, tab2tbQuantity2, tab2tbQuantity3, tab2tbQuantity4, tab2tbQuantity5 };
+            TextBox[] tbPrice = { tab2tbPrice1, tab2tbPrice2, tab2tbPrice3, tab2tbPrice4, tab2tbPrice5 };
+
+            FarnellAPI.PremierFarnellPartNumberReturn found = null;
+            if (farnell.SearchParts(SellerAPI.searchTerm.id, tab2tbOrderCode.Text))
+                found = farnell.returnParts.premierFarnellPartNumberReturn ?? farnell.returnParts.keywordSearchReturn;
+
+            if (found == null || found.products == null || found.products.Count == 0)
+            {
+                MessageBox.Show("Objednací kód " + tab2tbOrderCode.Text + " nebyl nalezen.");
+                return;
+            }
+
+            List<SellerAPI.Price> prices = found.products[0].prices;
+            for (int i = 0; i < tbQuantity.Length; i++)
+            {
+                tbQuantity[i].Text = i < prices.Count ? prices[i].from.ToString() : "";
+                tbPrice[i].Text = i < prices.Count ? prices[i].cost.ToString(System.Globalization.CultureInfo.InvariantCulture) : "";
+            }
         }
 
         private void dgvSaleItems_RowEnter(object sender, DataGridViewCellEventArgs e)

@@ -2,13 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using BillOfMaterial;
 using CompanyMngCommon;
-using WindowsFormsExtensions;
 using MySql.Data.MySqlClient;
-using RawInput_dll;
-using TTL;
-using MyTools;
 using System.Web.Script.Serialization;
 
 namespace StockMng
@@ -200,7 +195,7 @@ namespace StockMng
                     {
                         drSaleItems = dtSaleItems.Rows[0];
                         sTab3SaleItemSelectedValue = drSaleItems["Id"].ToString();
-                        tab3cbManufacturer.SelectedValue = drSaleItems["ManufacturerId"].ToString();
+                        tab3cbManufacturer.SelectedValue = drSaleItems["ManufacturerId"];
                     }
 
                     DataTable dtStockInNotes = new DataTable();
@@ -217,11 +212,11 @@ namespace StockMng
                         tab3dtpDate.Text = drStockInNotes["InvoiceDate"].ToString();
                     }
 
-                    tab3cbStockInNotes.SelectedValue = r.Cells["StockInNoteId"].Value.ToString();
-                    tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value.ToString();
-                    tab3cbSupplier.SelectedValue = r.Cells["SupplierId"].Value.ToString();
-                    tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value.ToString();
-                    tab3cbStock.SelectedValue = r.Cells["StockId"].Value.ToString();
+                    tab3cbStockInNotes.SelectedValue = r.Cells["StockInNoteId"].Value;
+                    tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
+                    tab3cbSupplier.SelectedValue = r.Cells["SupplierId"].Value;
+                    tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
+                    tab3cbStock.SelectedValue = r.Cells["StockId"].Value;
                     tab3tbSerialNumber.Text = r.Cells["SerialNumber"].Value.ToString();
                     tab3tbQuantity.Text = r.Cells["Quantity"].Value.ToString();
                     tab3tbPrice.Text = r.Cells["Price"].Value.ToString();
@@ -341,7 +336,7 @@ namespace StockMng
             if (dtSaleItems.Rows.Count > 0)
             {
                 drSaleItems = dtSaleItems.Rows[0];
-                tab3cbManufacturer.SelectedValue = drSaleItems["ManufacturerId"].ToString();
+                tab3cbManufacturer.SelectedValue = drSaleItems["ManufacturerId"];
             }
         }
 
@@ -400,10 +395,10 @@ namespace StockMng
 
             drStockInNotes = dtStockInNotes.Rows[0];
 
-            tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"].ToString();
-            tab3cbSupplier.SelectedValue = drStockInNotes["SupplierId"].ToString();
-            tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"].ToString();
-            tab3cbStock.SelectedValue = drStockInNotes["StockId"].ToString();
+            tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"];
+            tab3cbSupplier.SelectedValue = drStockInNotes["SupplierId"];
+            tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"];
+            tab3cbStock.SelectedValue = drStockInNotes["StockId"];
             tab3tbInvoiceNumber.Text = drStockInNotes["InvoiceNumber"].ToString();
             tab3dtpDate.Text = drStockInNotes["InvoiceDate"].ToString();
 
@@ -591,10 +586,10 @@ namespace StockMng
                         tab4dtpDate.Text = drStockOutNotes["ReleaseDate"].ToString();
                     }
 
-                    tab4cbStockOutNotes.SelectedValue = r.Cells["StockOutNoteId"].Value.ToString();
-                    tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value.ToString();
-                    tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value.ToString();
-                    tab4cbStock.SelectedValue = r.Cells["StockId"].Value.ToString();
+                    tab4cbStockOutNotes.SelectedValue = r.Cells["StockOutNoteId"].Value;
+                    tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
+                    tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
+                    tab4cbStock.SelectedValue = r.Cells["StockId"].Value;
                     tab4tbCustomer.Text = r.Cells["CustomerName"].Value.ToString();
                     tab4tbJobName.Text = r.Cells["JobName"].Value.ToString();
                     tab4tbJobNumber.Text = r.Cells["JobNumber"].Value.ToString();
@@ -735,7 +730,346 @@ namespace StockMng
                 }
             }
         }
+
+        private void tab4cbStockOutNotes_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            dbUtils utils = new dbUtils();
+            DataTable dtStockOutNotes = new DataTable();
+            DataRow drStockOutNotes = null;
+
+            if (tab4cbStockOutNotes.SelectedValue == null)
+                return;
+
+            string sSql = "SELECT * FROM tblStockOutNotes WHERE Id LIKE '" + tab4cbStockOutNotes.SelectedValue.ToString() + "';";
+
+            utils.dbOpenDataTable(out dtStockOutNotes, "tblStockOutNotes", sSql);
+
+            if (dtStockOutNotes.Rows.Count == 0)
+                return;
+
+            drStockOutNotes = dtStockOutNotes.Rows[0];
+
+            tab4cbCurrency.SelectedValue = drStockOutNotes["CurrencyId"];
+            tab4cbStock.SelectedValue = drStockOutNotes["StockId"];
+            tab4tbCustomer.Text = drStockOutNotes["CustomerName"].ToString();
+            tab4tbJobNumber.Text = drStockOutNotes["JobNumber"].ToString();
+            tab4tbJobName.Text = drStockOutNotes["JobName"].ToString();
+            tab4dtpDate.Text = drStockOutNotes["ReleaseDate"].ToString();
+
+            if ((bool)drStockOutNotes["Open"] && (bool)drStockOutNotes["Valid"])
+            {
+                tab4cbCurrency.Enabled = false;
+                tab4tbCustomer.Enabled = false;
+                tab4cbStock.Enabled = false;
+                tab4tbJobNumber.Enabled = false;
+                tab4tbPrice.Enabled = true;
+                tab4tbQuantity.Enabled = true;
+                tab4tbSerialNumber.Enabled = true;
+            }
+            else
+            {
+                tab4cbCurrency.Enabled = false;
+                tab4tbCustomer.Enabled = false;
+                tab4cbStock.Enabled = false;
+                tab4tbJobNumber.Enabled = false;
+                tab4tbPrice.Enabled = false;
+                tab4tbQuantity.Enabled = false;
+                tab4tbSerialNumber.Enabled = false;
+                MessageBox.Show("Výdejka je uzavřená, není možné provádět změny.");
+            }
+        }
+
+        private void tab4btnPrint_Click(object sender, EventArgs e)
+        {
+            printDocContent(dgvStockOut, "Výdej skladové položky");
+        }
+
+        private void tab3btnPrint_Click(object sender, EventArgs e)
+        {
+            printDocContent(dgvStockIn, "Příjem skladové položky");
+        }
+
+        private void printDocContent(DataGridView dgv, string sDocName)
+        {
+            DataTable dt = (DataTable)dgv.DataSource;
+            int nQuantity = 0;
+            float fPrice = 0;
+
+            foreach (DataRow dr in dt.Rows)
+            {
+                nQuantity += Convert.ToInt32(dr["Quantity"]);
+                fPrice += Convert.ToInt32(dr["Quantity"]) * Convert.ToSingle(dr["Price"]);
+            }
+
+            DocumentPrinter printer = new DocumentPrinter();
+            printer.dgvDocContent = dgv;
+            printer.strDocname = sDocName;
+            printer.strDocNumber = "Skladová položka " + nStockItemId.ToString() + " " + tbPartNumber.Text;
+            printer.strPrintDate = DateTime.Now.ToString("dd.MM.yyyy");
+            printer.strItems = "Počet řádků: " + dt.Rows.Count.ToString();
+            printer.strAmount = "Celkové množství: " + nQuantity.ToString() + " " + tbQuantityUnits.Text;
+            printer.strPrice = "Celková cena: " + fPrice.ToString("0.00");
+            printer.PrintDocument(sDocName + " " + nStockItemId.ToString());
+        }
  
+        #endregion
+
+        #region ProductLabelTAB
+
+        private void tabShowColumn(DataGridView dgv, string sColumn, string sHeader, int nWidth)
+        {
+            dgv.Columns[sColumn].HeaderText = sHeader;
+            dgv.Columns[sColumn].Visible = true;
+            dgv.Columns[sColumn].Width = nWidth;
+        }
+
+        private void loadTabProductLabel()
+        {
+            dbUtils utils = new dbUtils();
+
+            string sSql = "SELECT * FROM tblProductLabels WHERE StockItemId = '" + nStockItemId.ToString() + "' ORDER BY Id ASC;";
+            utils.dbOpenDataGridView(dgvProductLabel, "tblProductLabels", sSql);
+
+            foreach (DataGridViewColumn c in dgvProductLabel.Columns)
+                c.Visible = false;
+
+            tabShowColumn(dgvProductLabel, "LabelName", "Název štítku", 180);
+            tabShowColumn(dgvProductLabel, "LabelSize", "Rozměr", 80);
+            tabShowColumn(dgvProductLabel, "ModelNumber", "Model", 120);
+            tabShowColumn(dgvProductLabel, "PartNumber", "Part Number", 150);
+            tabShowColumn(dgvProductLabel, "SerialNumber", "Sériové číslo", 110);
+            tabShowColumn(dgvProductLabel, "LabelDate", "Datum", 100);
+
+            editProductLabel(dgvProductLabel.RowCount - 1);
+        }
+
+        private void editProductLabel(int nRowIndex)
+        {
+            DataGridViewRow r = dgvProductLabel.Rows[nRowIndex];
+            dgvProductLabel.Rows[nRowIndex].Selected = true;
+
+            if (r.IsNewRow)
+            {
+                tab7tbLabelName.Text = "";
+                tab7tbLabelSize.Text = "";
+                tab7tbLabelTemplate.Text = "";
+                tab7tbModelNumber.Text = "";
+                tab7tbPartNumber.Text = "";
+                tab7tbSerialNumber.Text = "";
+                tab7dtDate.Value = DateTime.Now;
+            }
+            else
+            {
+                tab7tbLabelName.Text = r.Cells["LabelName"].Value.ToString();
+                tab7tbLabelSize.Text = r.Cells["LabelSize"].Value.ToString();
+                tab7tbLabelTemplate.Text = r.Cells["LabelTemplate"].Value.ToString();
+                tab7tbModelNumber.Text = r.Cells["ModelNumber"].Value.ToString();
+                tab7tbPartNumber.Text = r.Cells["PartNumber"].Value.ToString();
+                tab7tbSerialNumber.Text = r.Cells["SerialNumber"].Value.ToString();
+                if (r.Cells["LabelDate"].Value != DBNull.Value)
+                    tab7dtDate.Value = (DateTime)r.Cells["LabelDate"].Value;
+            }
+        }
+
+        private void updateProductLabel()
+        {
+            dbUtils utils = new dbUtils();
+            DataTable dt = (DataTable)dgvProductLabel.DataSource;
+            DataRow dr = null;
+
+            if (dgvProductLabel.SelectedRows.Count == 0)
+                return;
+
+            DataGridViewRow r = dgvProductLabel.SelectedRows[0];
+            if (!r.IsNewRow)
+                dr = dt.Select("Id = " + r.Cells["Id"].Value)[0];
+
+            if (dr == null)
+            {
+                dr = dt.NewRow();
+                dt.Rows.Add(dr);
+            }
+
+            try
+            {
+                dr["StockItemId"] = nStockItemId;
+                dr["LabelName"] = tab7tbLabelName.Text;
+                dr["LabelSize"] = tab7tbLabelSize.Text;
+                dr["LabelTemplate"] = tab7tbLabelTemplate.Text;
+                dr["ModelNumber"] = tab7tbModelNumber.Text;
+                dr["PartNumber"] = tab7tbPartNumber.Text;
+                dr["SerialNumber"] = tab7tbSerialNumber.Text;
+                dr["LabelDate"] = tab7dtDate.Value.Date;
+                dr["Edited"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+                dt.AcceptChanges();
+                utils.dbUpdateDataGridView(dgvProductLabel, "tblProductLabels");
+            }
+            catch (Exception ex)
+            {
+                dt.Rows.Remove(dr);
+                MessageBox.Show("Chybné zadání\r\n" + ex);
+            }
+        }
+
+        private void tab7btnUlozit_Click(object sender, EventArgs e)
+        {
+            updateProductLabel();
+            loadTabProductLabel();
+        }
+
+        private void tab7btnSmazat_Click(object sender, EventArgs e)
+        {
+            dbUtils utils = new dbUtils();
+            if (dgvProductLabel.SelectedRows.Count == 0) return;
+            utils.dbDeleteDataGridViewSelectedRow(dgvProductLabel, "tblProductLabels");
+            loadTabProductLabel();
+        }
+
+        private void dgvProductLabel_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (((DataGridView)sender).Focused)
+                if (e.RowIndex >= 0) editProductLabel(e.RowIndex);
+        }
+
+        private void tab7btnPrint1_Click(object sender, EventArgs e)
+        {
+            if (dgvProductLabel.SelectedRows.Count == 0 || dgvProductLabel.SelectedRows[0].IsNewRow)
+                return;
+
+            DataGridViewRow r = dgvProductLabel.SelectedRows[0];
+            zplPrint.PrintLabel_Product(r.Cells["LabelTemplate"].Value.ToString(), r.Cells["GTIN"].Value.ToString(), r.Cells["Mfg"].Value.ToString(),
+                tab7tbModelNumber.Text, tab7tbPartNumber.Text, tab7tbSerialNumber.Text, tab7dtDate.Value);
+        }
+
+        private void btnPrintLabel_Click(object sender, EventArgs e)
+        {
+            zplPrint.PrintLabel_StockItem(tbId.Text, tbPartNumber.Text, tbDescription.Text, tab1tbStock.Text);
+        }
+
+        private void btnPrintStockPosLabel_Click(object sender, EventArgs e)
+        {
+            zplPrint.PrintLabel_StockPosition(tab1tbStockLocation.Text, tab1tbStock.Text);
+        }
+
+        #endregion
+
+        #region ProductTemplatesTAB
+
+        private void loadTabProductTemplates()
+        {
+            dbUtils utils = new dbUtils();
+
+            string sSql = "SELECT * FROM tblProductTemplates WHERE StockItemId = '" + nStockItemId.ToString() + "' ORDER BY Id ASC;";
+            utils.dbOpenDataGridView(dgvProductTemplate, "tblProductTemplates", sSql);
+
+            foreach (DataGridViewColumn c in dgvProductTemplate.Columns)
+                c.Visible = false;
+
+            tabShowColumn(dgvProductTemplate, "TemplateName", "Název šablony", 180);
+            tabShowColumn(dgvProductTemplate, "Revision", "Revize", 60);
+            tabShowColumn(dgvProductTemplate, "PartNumber", "Part Number", 150);
+            tabShowColumn(dgvProductTemplate, "ModelNumber", "Model", 120);
+            tabShowColumn(dgvProductTemplate, "Variant", "Varianta", 80);
+            tabShowColumn(dgvProductTemplate, "FileType", "Typ souboru", 80);
+
+            editProductTemplate(dgvProductTemplate.RowCount - 1);
+        }
+
+        private void editProductTemplate(int nRowIndex)
+        {
+            DataGridViewRow r = dgvProductTemplate.Rows[nRowIndex];
+            dgvProductTemplate.Rows[nRowIndex].Selected = true;
+
+            if (r.IsNewRow)
+            {
+                tab8tbTemplateName.Text = "";
+                tab8tbRevision.Text = "";
+                tab8tbPartNumber.Text = "";
+                tab8tbModelNumber.Text = "";
+                tab8tbTemplate.Text = "";
+                tab8cbFileType.Text = "";
+                tab8tbFileSuffix.Text = "";
+                tab8tbVariant.Text = "";
+                tab8tbMfg.Text = "";
+            }
+            else
+            {
+                tab8tbTemplateName.Text = r.Cells["TemplateName"].Value.ToString();
+                tab8tbRevision.Text = r.Cells["Revision"].Value.ToString();
+                tab8tbPartNumber.Text = r.Cells["PartNumber"].Value.ToString();
+                tab8tbModelNumber.Text = r.Cells["ModelNumber"].Value.ToString();
+                tab8tbTemplate.Text = r.Cells["Template"].Value.ToString();
+                tab8cbFileType.Text = r.Cells["FileType"].Value.ToString();
+                tab8tbFileSuffix.Text = r.Cells["FileSuffix"].Value.ToString();
+                tab8tbVariant.Text = r.Cells["Variant"].Value.ToString();
+                tab8tbMfg.Text = r.Cells["Mfg"].Value.ToString();
+            }
+        }
+
+        private void updateProductTemplate()
+        {
+            dbUtils utils = new dbUtils();
+            DataTable dt = (DataTable)dgvProductTemplate.DataSource;
+            DataRow dr = null;
+
+            if (dgvProductTemplate.SelectedRows.Count == 0)
+                return;
+
+            DataGridViewRow r = dgvProductTemplate.SelectedRows[0];
+            if (!r.IsNewRow)
+                dr = dt.Select("Id = " + r.Cells["Id"].Value)[0];
+
+            if (dr == null)
+            {
+                dr = dt.NewRow();
+                dt.Rows.Add(dr);
+            }
+
+            try
+            {
+                dr["StockItemId"] = nStockItemId;
+                dr["TemplateName"] = tab8tbTemplateName.Text;
+                dr["Revision"] = tab8tbRevision.Text;
+                dr["PartNumber"] = tab8tbPartNumber.Text;
+                dr["ModelNumber"] = tab8tbModelNumber.Text;
+                dr["Template"] = tab8tbTemplate.Text;
+                dr["FileType"] = tab8cbFileType.Text;
+                dr["FileSuffix"] = tab8tbFileSuffix.Text;
+                dr["Variant"] = tab8tbVariant.Text;
+                dr["Mfg"] = tab8tbMfg.Text;
+                dr["Edited"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+
+                dt.AcceptChanges();
+                utils.dbUpdateDataGridView(dgvProductTemplate, "tblProductTemplates");
+            }
+            catch (Exception ex)
+            {
+                dt.Rows.Remove(dr);
+                MessageBox.Show("Chybné zadání\r\n" + ex);
+            }
+        }
+
+        private void tab8btnUlozit_Click(object sender, EventArgs e)
+        {
+            updateProductTemplate();
+            loadTabProductTemplates();
+        }
+
+        private void tab8btnSmazat_Click(object sender, EventArgs e)
+        {
+            dbUtils utils = new dbUtils();
+            if (dgvProductTemplate.SelectedRows.Count == 0) return;
+            utils.dbDeleteDataGridViewSelectedRow(dgvProductTemplate, "tblProductTemplates");
+            loadTabProductTemplates();
+        }
+
+        private void dgvProductTemplate_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            if (((DataGridView)sender).Focused)
+                if (e.RowIndex >= 0) editProductTemplate(e.RowIndex);
+        }
+
         #endregion
     }
 }

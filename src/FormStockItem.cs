@@ -2,6 +2,7 @@ using CompanyMngCommon;
 using MySql.Data.MySqlClient;
 using System;
 using System.ComponentModel;
+using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -30,6 +31,8 @@ namespace StockMng
         private bool formSaved = false;
 
         private ZPLprinter zplPrint = new ZPLprinter();
+
+        private static Random _rnd = new Random();
 
         private System.ComponentModel.IContainer components = null;
 
@@ -241,6 +244,7 @@ namespace StockMng
         public FormStockItem()
         {
             InitializeComponent();
+            zplPrint.ZPLprinterSetConfig(ConfigurationManager.AppSettings["ZPLprinterAddress"], int.Parse(ConfigurationManager.AppSettings["ZPLprinterPort"]));
         }
 
         private void FormStockItem_Load(object sender, EventArgs e)

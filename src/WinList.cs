@@ -43,10 +43,11 @@ namespace StockMng
             foreach (MyListItem c in flowLayoutPanel1.Controls)
             {
                 string all = "wl_" + ((Form)sender).Text;
-                if(c.Name == all)
+                if(c.Tag == sender)
                 {
                     flowLayoutPanel1.Controls.Remove(c);
                     c.Dispose();
+                    break;
                 }
             }
         }     

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace CompanyMngCommon
+{
+    public class ExtForm : Form
+    {
+    }
+}
