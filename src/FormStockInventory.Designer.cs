@@ -151,7 +151,6 @@ namespace StockMng
             this.tabSIVcbStock.MaxDropDownItems = 10;
             this.tabSIVcbStock.Name = "tabSIVcbStock";
             this.tabSIVcbStock.Size = new System.Drawing.Size(247, 30);
-            this.tabSIVcbStock.Sorted = true;
             this.tabSIVcbStock.TabIndex = 78;
             // 
             // label30

@@ -96,6 +96,7 @@ namespace StockMng
                 return;
 
             DataGridViewRow dr = dgvStockInventory.Rows[nRowIndex];
+            dgvStockInventory.ClearSelection();
             dgvStockInventory.Rows[nRowIndex].Selected = true;
 
             if (dr.IsNewRow)
@@ -131,10 +132,7 @@ namespace StockMng
             dbUtils duts = new dbUtils();
             DataTable dt = (DataTable)dgvStockInventory.DataSource;
             DataRow selRow = null;
-            if (dgvStockInventory.SelectedRows.Count == 0)
-                return;
-
-            DataGridViewRow dr = dgvStockInventory.SelectedRows[0];
+            DataGridViewRow dr = dgvStockInventory.SelectedRows.Count > 0 ? dgvStockInventory.SelectedRows[0] : dgvStockInventory.Rows[dgvStockInventory.NewRowIndex];
             if (!dr.IsNewRow)
             {
                 string strsql = "Id = " + dr.Cells["Id"].Value?.ToString();

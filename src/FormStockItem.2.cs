@@ -590,6 +590,7 @@ namespace StockMng
         private void editSaleItem(int nRowIndex)
         {
             DataGridViewRow Row = tab2dgvSaleItems.Rows[nRowIndex];
+            tab2dgvSaleItems.ClearSelection();
             tab2dgvSaleItems.Rows[nRowIndex].Selected = true;
 
             if (Row.IsNewRow)
@@ -661,9 +662,7 @@ namespace StockMng
             int iTmp;
             float fTmp;
 
-            if (tab2dgvSaleItems.SelectedRows.Count == 0) return false;
-
-            DataGridViewRow Row = tab2dgvSaleItems.SelectedRows[0];
+            DataGridViewRow Row = tab2dgvSaleItems.SelectedRows.Count > 0 ? tab2dgvSaleItems.SelectedRows[0] : tab2dgvSaleItems.Rows[tab2dgvSaleItems.NewRowIndex];
 
             var sFind = string.Empty;
             if (Row.IsNewRow == false)

@@ -157,6 +157,7 @@ namespace StockMng
 
             tab3cbStockInNotes.SelectedIndex = -1;
 
+            dgvStockIn.ClearSelection();
             dgvStockIn.Rows[nRowIndex].Selected = true;
             if (r.IsNewRow)
             {
@@ -235,10 +236,7 @@ namespace StockMng
             DataTable dtDataGridView = (DataTable)dgvStockIn.DataSource;
             DataRow drUpdate = null;
 
-            if (dgvStockIn.SelectedRows.Count == 0)
-                dgvStockIn.Rows[dgvStockIn.RowCount - 1].Selected = true;
-
-            System.Windows.Forms.DataGridViewRow r = dgvStockIn.SelectedRows[0];
+            System.Windows.Forms.DataGridViewRow r = dgvStockIn.SelectedRows.Count > 0 ? dgvStockIn.SelectedRows[0] : dgvStockIn.Rows[dgvStockIn.NewRowIndex];
 
             if (!r.IsNewRow)
             {
@@ -536,6 +534,7 @@ namespace StockMng
 
             tab4cbStockOutNotes.SelectedIndex = -1;
 
+            dgvStockOut.ClearSelection();
             dgvStockOut.Rows[nRowIndex].Selected = true;
             if (r.IsNewRow)
             {
@@ -620,11 +619,7 @@ namespace StockMng
             if (dtStockOutNote.Rows.Count == 0)
                 return;
 
-            if (dgvStockOut.SelectedRows.Count == 0)
-                if (dgvStockOut.RowCount > 0)
-                    dgvStockOut.Rows[dgvStockOut.RowCount - 1].Selected = true;
-
-            r = dgvStockOut.SelectedRows[0];
+            r = dgvStockOut.SelectedRows.Count > 0 ? dgvStockOut.SelectedRows[0] : dgvStockOut.Rows[dgvStockOut.NewRowIndex];
 
             if (!r.IsNewRow)
             {
@@ -846,6 +841,7 @@ namespace StockMng
         private void editProductLabel(int nRowIndex)
         {
             DataGridViewRow r = dgvProductLabel.Rows[nRowIndex];
+            dgvProductLabel.ClearSelection();
             dgvProductLabel.Rows[nRowIndex].Selected = true;
 
             if (r.IsNewRow)
@@ -877,10 +873,7 @@ namespace StockMng
             DataTable dt = (DataTable)dgvProductLabel.DataSource;
             DataRow dr = null;
 
-            if (dgvProductLabel.SelectedRows.Count == 0)
-                return;
-
-            DataGridViewRow r = dgvProductLabel.SelectedRows[0];
+            DataGridViewRow r = dgvProductLabel.SelectedRows.Count > 0 ? dgvProductLabel.SelectedRows[0] : dgvProductLabel.Rows[dgvProductLabel.NewRowIndex];
             if (!r.IsNewRow)
                 dr = dt.Select("Id = " + r.Cells["Id"].Value)[0];
 
@@ -979,6 +972,7 @@ namespace StockMng
         private void editProductTemplate(int nRowIndex)
         {
             DataGridViewRow r = dgvProductTemplate.Rows[nRowIndex];
+            dgvProductTemplate.ClearSelection();
             dgvProductTemplate.Rows[nRowIndex].Selected = true;
 
             if (r.IsNewRow)
@@ -1013,10 +1007,7 @@ namespace StockMng
             DataTable dt = (DataTable)dgvProductTemplate.DataSource;
             DataRow dr = null;
 
-            if (dgvProductTemplate.SelectedRows.Count == 0)
-                return;
-
-            DataGridViewRow r = dgvProductTemplate.SelectedRows[0];
+            DataGridViewRow r = dgvProductTemplate.SelectedRows.Count > 0 ? dgvProductTemplate.SelectedRows[0] : dgvProductTemplate.Rows[dgvProductTemplate.NewRowIndex];
             if (!r.IsNewRow)
                 dr = dt.Select("Id = " + r.Cells["Id"].Value)[0];
 

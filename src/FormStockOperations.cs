@@ -173,6 +173,7 @@ namespace StockMng
 			DataGridViewRow dgvRowData;
 
 			dgvRowData = dgvStockInNotes.Rows[nRowIndex];
+			dgvStockInNotes.ClearSelection();
 			dgvStockInNotes.Rows[nRowIndex].Selected = true;
 			if (dgvRowData.IsNewRow)
 			{
@@ -217,8 +218,7 @@ namespace StockMng
 
 			oDataTable = (DataTable)dgvStockInNotes.DataSource;
 
-			if (dgvStockInNotes.SelectedRows.Count == 0) return;
-			DataGridViewRow rowData = dgvStockInNotes.SelectedRows[0];
+			DataGridViewRow rowData = dgvStockInNotes.SelectedRows.Count > 0 ? dgvStockInNotes.SelectedRows[0] : dgvStockInNotes.Rows[dgvStockInNotes.NewRowIndex];
 
 			if (!rowData.IsNewRow)
 			{
@@ -391,6 +391,7 @@ namespace StockMng
 			DataGridViewRow dgvRowData;
 			if (nRowIndex < 0) return;
 			dgvRowData = dgvStockOutNotes.Rows[nRowIndex];
+			dgvStockOutNotes.ClearSelection();
 			dgvStockOutNotes.Rows[nRowIndex].Selected = true;
 			if (dgvRowData.IsNewRow)
 			{
@@ -436,8 +437,7 @@ namespace StockMng
 
 			oDataTable = (DataTable)dgvStockOutNotes.DataSource;
 
-			if (dgvStockOutNotes.SelectedRows.Count == 0) return;
-			DataGridViewRow rowData = dgvStockOutNotes.SelectedRows[0];
+			DataGridViewRow rowData = dgvStockOutNotes.SelectedRows.Count > 0 ? dgvStockOutNotes.SelectedRows[0] : dgvStockOutNotes.Rows[dgvStockOutNotes.NewRowIndex];
 
 			if (!rowData.IsNewRow)
 			{
@@ -581,6 +581,7 @@ namespace StockMng
 			DataGridViewRow dgvRowData;
 			if (nRowIndex < 0) return;
 			dgvRowData = dgvStockTransferNotes.Rows[nRowIndex];
+			dgvStockTransferNotes.ClearSelection();
 			dgvStockTransferNotes.Rows[nRowIndex].Selected = true;
 			if (dgvRowData.IsNewRow)
 			{
@@ -628,8 +629,7 @@ namespace StockMng
 
 			oDataTable = (DataTable)dgvStockTransferNotes.DataSource;
 
-			if (dgvStockTransferNotes.SelectedRows.Count == 0) return;
-			DataGridViewRow rowData = dgvStockTransferNotes.SelectedRows[0];
+			DataGridViewRow rowData = dgvStockTransferNotes.SelectedRows.Count > 0 ? dgvStockTransferNotes.SelectedRows[0] : dgvStockTransferNotes.Rows[dgvStockTransferNotes.NewRowIndex];
 
 			if (!rowData.IsNewRow)
 			{
@@ -825,6 +825,7 @@ namespace StockMng
 			DataGridViewRow dgvRowData;
 
 			dgvRowData = dgvJobList.Rows[nRowIndex];
+			dgvJobList.ClearSelection();
 			dgvJobList.Rows[nRowIndex].Selected = true;
 			if (dgvRowData.IsNewRow)
 			{
@@ -871,8 +872,7 @@ namespace StockMng
 
 			oDataTable = (DataTable)dgvJobList.DataSource;
 
-			if (dgvJobList.SelectedRows.Count == 0) return;
-			DataGridViewRow rowData = dgvJobList.SelectedRows[0];
+			DataGridViewRow rowData = dgvJobList.SelectedRows.Count > 0 ? dgvJobList.SelectedRows[0] : dgvJobList.Rows[dgvJobList.NewRowIndex];
 
 			if (!rowData.IsNewRow)
 			{

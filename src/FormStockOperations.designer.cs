@@ -1033,7 +1033,6 @@ namespace StockMng
       this.tabSTRcbStockTo.MaxDropDownItems = 10;
       this.tabSTRcbStockTo.Name = "tabSTRcbStockTo";
       this.tabSTRcbStockTo.Size = new System.Drawing.Size(247, 30);
-      this.tabSTRcbStockTo.Sorted = true;
       this.tabSTRcbStockTo.TabIndex = 80;
       this.tabSTRcbStockTo.SelectedIndexChanged += new System.EventHandler(this.tabSTRcbStockTo_SelectedIndexChanged);
       // 
@@ -1057,7 +1056,6 @@ namespace StockMng
       this.tabSTRcbStockFrom.MaxDropDownItems = 10;
       this.tabSTRcbStockFrom.Name = "tabSTRcbStockFrom";
       this.tabSTRcbStockFrom.Size = new System.Drawing.Size(247, 30);
-      this.tabSTRcbStockFrom.Sorted = true;
       this.tabSTRcbStockFrom.TabIndex = 78;
       this.tabSTRcbStockFrom.SelectedIndexChanged += new System.EventHandler(this.tabSTRcbStockFrom_SelectedIndexChanged);
       // 
@@ -1139,7 +1137,6 @@ namespace StockMng
       this.tabSTRcbJobNumber.MaxDropDownItems = 10;
       this.tabSTRcbJobNumber.Name = "tabSTRcbJobNumber";
       this.tabSTRcbJobNumber.Size = new System.Drawing.Size(247, 30);
-      this.tabSTRcbJobNumber.Sorted = true;
       this.tabSTRcbJobNumber.TabIndex = 64;
       // 
       // label26

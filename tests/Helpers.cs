@@ -86,8 +86,11 @@ namespace StockMng.Tests
     {
         public static T Get<T>(Control c, string name) where T : Control => (T)c.Controls.Find(name, true).Single();
 
-        public static void Click(Control c, string button) =>
+        public static void Click(Control c, string button)
+        {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Button>(c, button), new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
 
         public static object Call(object o, string method, params object[] args) =>
             o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);

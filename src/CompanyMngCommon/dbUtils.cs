@@ -70,7 +70,9 @@ namespace CompanyMngCommon
         {
             DataTable dt = (DataTable)dgv.DataSource;
             dgv.EndEdit();
-            dgv.BindingContext?[dt].EndCurrentEdit();
+            DataView view = dt.DefaultView;   // a row typed into the grid's new row is still pending in the view
+            if (view.Count > dt.Rows.Count && view[view.Count - 1].Row.ItemArray.Any(v => v != DBNull.Value))
+                view[view.Count - 1].EndEdit();
 
             MySqlConnection conn;
             if (!dbConnect(out conn)) return false;
