@@ -119,7 +119,7 @@ namespace StockMng
                     tabSTRtbNote.Text = dr.Cells["Note"].Value.ToString();
                     tabSIVchbOpen.Checked = (bool)dr.Cells["Open"].Value;
                     tabSIVchbValid.Checked = (bool)dr.Cells["Valid"].Value;
-                    tabSIVdtpDate.Text = dr.Cells["InventoryDate"].Value.ToString();
+                    tabSIVdtpDate.Value = (DateTime)dr.Cells["InventoryDate"].Value;
                 }
                 catch (Exception)
                 {

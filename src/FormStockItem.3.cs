@@ -122,7 +122,7 @@ namespace StockMng
                             String sSqlComboBox = "SELECT * FROM tblSaleItems WHERE StockItemId = '" + nStockItemId.ToString() + "' AND SupplierId = '" + tab3cbSupplier.SelectedValue + "' AND Active = true ORDER BY Edited DESC;";
 
                             utils.dbFillComboBox(tab3cbOrderNumber, sSqlComboBox, "OrderNumber", "Id");
-                            tab3cbOrderNumber.SelectedItem = tab3cbOrderNumber.Text;
+                            tab3cbOrderNumber.SelectedIndex = tab3cbOrderNumber.FindStringExact(cmd.Parameters["@OrderNumber"].Value.ToString());
                         }
                         catch (Exception ex)
                         {
@@ -210,7 +210,7 @@ namespace StockMng
                         drStockInNotes = dtStockInNotes.Rows[0];
 
                         tab3tbInvoiceNumber.Text = drStockInNotes["InvoiceNumber"].ToString();
-                        tab3dtpDate.Text = drStockInNotes["InvoiceDate"].ToString();
+                        tab3dtpDate.Value = (DateTime)drStockInNotes["InvoiceDate"];
                     }
 
                     tab3cbStockInNotes.SelectedValue = r.Cells["StockInNoteId"].Value;
@@ -398,7 +398,7 @@ namespace StockMng
             tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"];
             tab3cbStock.SelectedValue = drStockInNotes["StockId"];
             tab3tbInvoiceNumber.Text = drStockInNotes["InvoiceNumber"].ToString();
-            tab3dtpDate.Text = drStockInNotes["InvoiceDate"].ToString();
+            tab3dtpDate.Value = (DateTime)drStockInNotes["InvoiceDate"];
 
             String sSqlComboBox = "SELECT * FROM tblSaleItems WHERE StockItemId = '" + nStockItemId.ToString() + "' AND SupplierId = '" + tab3cbSupplier.SelectedValue + "' AND Active = true ORDER BY Edited DESC;";
             utils.dbFillComboBox(tab3cbOrderNumber, sSqlComboBox, "OrderNumber", "Id");
@@ -582,7 +582,7 @@ namespace StockMng
                         tab4tbJobNumber.Text = drStockOutNotes["JobNumber"].ToString();
                         tab4tbJobName.Text = drStockOutNotes["JobName"].ToString();
                         tab4tbCustomer.Text = drStockOutNotes["CustomerName"].ToString();
-                        tab4dtpDate.Text = drStockOutNotes["ReleaseDate"].ToString();
+                        tab4dtpDate.Value = (DateTime)drStockOutNotes["ReleaseDate"];
                     }
 
                     tab4cbStockOutNotes.SelectedValue = r.Cells["StockOutNoteId"].Value;
@@ -749,7 +749,7 @@ namespace StockMng
             tab4tbCustomer.Text = drStockOutNotes["CustomerName"].ToString();
             tab4tbJobNumber.Text = drStockOutNotes["JobNumber"].ToString();
             tab4tbJobName.Text = drStockOutNotes["JobName"].ToString();
-            tab4dtpDate.Text = drStockOutNotes["ReleaseDate"].ToString();
+            tab4dtpDate.Value = (DateTime)drStockOutNotes["ReleaseDate"];
 
             if ((bool)drStockOutNotes["Open"] && (bool)drStockOutNotes["Valid"])
             {

@@ -201,7 +201,7 @@ namespace StockMng
 					tabSINtbNote.Text = dgvRowData.Cells["Note"].Value.ToString();
 					tabSINchbOpen.Checked = (bool)dgvRowData.Cells["Open"].Value;
 					tabSINchbValid.Checked = (bool)dgvRowData.Cells["Valid"].Value;
-					tabSINdtpInvoiceDate.Text = dgvRowData.Cells["InvoiceDate"].Value.ToString();
+					tabSINdtpInvoiceDate.Value = (DateTime)dgvRowData.Cells["InvoiceDate"].Value;
 				}
 				catch (Exception)
 				{
@@ -420,7 +420,7 @@ namespace StockMng
 					tabSONtbNote.Text = dgvRowData.Cells["Note"].Value.ToString();
 					tabSONchbOpen.Checked = (bool)dgvRowData.Cells["Open"].Value;
 					tabSONchbValid.Checked = (bool)dgvRowData.Cells["Valid"].Value;
-					tabSONdtpInvoiceDate.Text = dgvRowData.Cells["ReleaseDate"].Value.ToString();
+					tabSONdtpInvoiceDate.Value = (DateTime)dgvRowData.Cells["ReleaseDate"].Value;
 				}
 				catch (Exception)
 				{
@@ -612,7 +612,7 @@ namespace StockMng
 					tabSTRtbNote.Text = dgvRowData.Cells["Note"].Value.ToString();
 					tabSTRchbOpen.Checked = (bool)dgvRowData.Cells["Open"].Value;
 					tabSTRchbValid.Checked = (bool)dgvRowData.Cells["Valid"].Value;
-					tabSTRdtpDate.Text = dgvRowData.Cells["TransferDate"].Value.ToString();
+					tabSTRdtpDate.Value = (DateTime)dgvRowData.Cells["TransferDate"].Value;
 				}
 				catch (Exception)
 				{
@@ -854,8 +854,8 @@ namespace StockMng
 					tabZAKtbNote.Text = dgvRowData.Cells["Note"].Value.ToString();
 					tabZAKchbOpen.Checked = (bool)dgvRowData.Cells["Active"].Value;
 					tabZAKchbValid.Checked = (bool)dgvRowData.Cells["Valid"].Value;
-					tabZAKdtStart.Text = dgvRowData.Cells["JobStart"].Value.ToString();
-					tabZAKdtEnd.Text = dgvRowData.Cells["JobEnd"].Value.ToString();
+					tabZAKdtStart.Value = (DateTime)dgvRowData.Cells["JobStart"].Value;
+					tabZAKdtEnd.Value = (DateTime)dgvRowData.Cells["JobEnd"].Value;
 				}
 				catch (Exception)
 				{

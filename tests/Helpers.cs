@@ -51,24 +51,27 @@ namespace StockMng.Tests
         public static int Int(string sql) => Convert.ToInt32(Scalar(sql));
     }
 
-    // answers every message box shown while it lives (Yes/OK by default) and keeps their texts
+    // answers every message box shown while it lives (Yes/OK by default) and keeps their texts;
+    // as a watchdog it answers only boxes left open for a whole tick of 3 s
     public sealed class MessageBoxes : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
-        readonly DialogResult answer;
-        readonly Timer timer = new Timer { Interval = 50 };
+        readonly Timer timer = new Timer();
+        HashSet<Form> seen = new HashSet<Form>();
 
-        public MessageBoxes(DialogResult answer = DialogResult.Yes)
+        public MessageBoxes(DialogResult answer = DialogResult.Yes, bool watchdog = false)
         {
-            this.answer = answer;
+            timer.Interval = watchdog ? 3000 : 50;
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible).ToList())
+                var open = new HashSet<Form>(Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.Visible));
+                foreach (Form f in open.Where(f => !watchdog || seen.Contains(f)).ToList())
                 {
                     Texts.Add((string)Field(f, "msgbox_text"));
                     Button[] buttons = ((Button[])Field(f, "buttons")).Where(b => b != null).ToArray();
-                    (buttons.FirstOrDefault(b => b.DialogResult == answer) ?? buttons[0]).PerformClick();
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == answer.ToString()) ?? buttons[0]).PerformClick();
                 }
+                seen = open;
             };
             timer.Start();
         }
@@ -122,6 +125,8 @@ namespace StockMng.Tests
 
     public abstract class DbTest : IDisposable
     {
+        readonly MessageBoxes unexpected = new MessageBoxes(DialogResult.No, watchdog: true);
+
         protected DbTest()
         {
             Db.Reset();
@@ -129,8 +134,10 @@ namespace StockMng.Tests
 
         public void Dispose()
         {
+            unexpected.Dispose();
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
+            Assert.Empty(unexpected.Texts);
         }
     }
 }
