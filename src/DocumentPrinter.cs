@@ -125,7 +125,7 @@ namespace StockMng
                         {
                             iTmpWidth = (int)(Math.Floor((double)((double)GridCol.Width / (double)iTotalWidth * (double)e.MarginBounds.Width)));
 
-                            int iTmpHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
+                            int iTmpHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
 
                             // save width  height of headers
                             if (iTmpHeaderHeight > this.iHeaderHeight)
@@ -219,7 +219,7 @@ namespace StockMng
                                         (int)arrColumnWidths[iCount], iHeaderHeight));
 
                                     e.Graphics.DrawString(GridCol.HeaderText, tableHdrFont,
-                                        new SolidBrush(GridCol.InheritedStyle.ForeColor),
+                                        new SolidBrush(GridCol.HeaderCell.InheritedStyle.ForeColor),
                                     new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
                                         (int)arrColumnWidths[iCount], iHeaderHeight));
                                     ++iCount;
@@ -287,7 +287,7 @@ namespace StockMng
                     iTmpWidth = (int)(Math.Floor((double)((double)gridCol.Width / (double)iTotalWidth * (double)e.MarginBounds.Width)));
 
                     iHeaderHeight = (int)(e.Graphics.MeasureString(gridCol.HeaderText,
-                        gridCol.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
+                        gridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
                     arrColumnWidths.Add(iTmpWidth);
                 }
 

@@ -8,9 +8,8 @@ namespace StockMng.Tests
     // the stock item card: FormStockItem
     public class StockItemTests : DbTest
     {
-        public StockItemTests()
-        {
-            Db.Exec("INSERT INTO tblStocks (Id, Mark, Name, Priority, CurrencyId) VALUES (1, 'H', 'Hlavní', 1, 1), (2, 'D', 'Dílna', 2, 1);" +
+        public const string Seed =
+                    "INSERT INTO tblStocks (Id, Mark, Name, Priority, CurrencyId) VALUES (1, 'H', 'Hlavní', 1, 1), (2, 'D', 'Dílna', 2, 1);" +
                     "INSERT INTO tblStockGroups (ClassA, ClassB, ClassC, ClassName, ClassMark, IdStart, IdStop) VALUES " +
                     "(1, 0, 0, 'Pasivní', 'P', 0, 0), (1, 1, 0, 'Rezistory', 'R', 0, 0), (1, 1, 1, 'SMD rezistory', 'R', 1000, 2000);" +
                     "INSERT INTO tblManufacturers (Id, Mark, Name) VALUES (1, 'YAG', 'Yageo');" +
@@ -21,10 +20,14 @@ namespace StockMng.Tests
                     "INSERT INTO tblStockOutNotes (Id, StockId, StockName, CustomerId, CustomerName, JobNumber, JobName, ReleaseDate, CurrencyId, Open, Valid) VALUES " +
                     "(1, 1, 'Hlavní', 1, 'ACME', '1', 'Z100', '2026-12-09', 1, 1, 1), (2, 1, 'Hlavní', 1, 'ACME', '1', 'Z099', '2026-11-03', 1, 0, 1);" +
                     "INSERT INTO tblStockItems (Id, ClassA, ClassB, ClassC, PartNumber, Description, Manufacturer, Feature1, Feature2, QuantityUnits, Active) VALUES " +
-                    "(1000, 1, 1, 1, 'R10K', 'Rezistor 10k', 1, '10k', '0805', 'ks', 'True');");
+                    "(1000, 1, 1, 1, 'R10K', 'Rezistor 10k', 1, '10k', '0805', 'ks', 'True');";
+
+        public StockItemTests()
+        {
+            Db.Exec(Seed);
         }
 
-        static FormStockItem Open(FormStockItem.FormOpenModeVals mode, int id = 0) =>
+        internal static FormStockItem Open(FormStockItem.FormOpenModeVals mode, int id = 0) =>
             Ui.Show(new FormStockItem { nStockItemId = id, formOpenMode = mode });
 
         static T Get<T>(Form f, string name) where T : Control => Ui.Get<T>(f, name);
@@ -36,7 +39,7 @@ namespace StockMng.Tests
             Get<ComboBox>(f, "cbClassC").SelectedValue = 1;
         }
 
-        static void Receive(Form f, int note, string orderCode, string quantity)
+        internal static void Receive(Form f, int note, string orderCode, string quantity)
         {
             Ui.Tab(f, 2);
             Get<ComboBox>(f, "tab3cbStockInNotes").SelectedValue = note;
@@ -46,7 +49,7 @@ namespace StockMng.Tests
             Ui.Click(f, "tab3btnUlozit");
         }
 
-        static void Issue(Form f, int note, string quantity)
+        internal static void Issue(Form f, int note, string quantity)
         {
             Ui.Tab(f, 3);
             Get<ComboBox>(f, "tab4cbStockOutNotes").SelectedValue = note;
