@@ -44,6 +44,21 @@ namespace StockMng.Tests
         }
 
         [Fact]
+        public void InventoryIsSavedAndDeleted()
+        {
+            Db.Exec("INSERT INTO tblStocks (Id, Name, Priority) VALUES (1, 'Hlavní', 1);");
+            var f = Ui.Show(new FormStockInventory());
+            Ui.Get<ComboBox>(f, "tabSIVcbStock").SelectedValue = 1;
+            Ui.Get<TextBox>(f, "tabSIVtbDocName").Text = "ROČNÍ";
+            Ui.Get<DateTimePicker>(f, "tabSIVdtpDate").Value = new DateTime(2026, 12, 31);
+            Ui.Click(f, "tabSIVbtnUlozit");
+            Assert.Equal("1|Hlavní|ROČNÍ|2026-12-31|1", Db.Scalar("SELECT CONCAT_WS('|', StockId, StockName, DocName, InventoryDate, Open) FROM tblStockInventory"));
+            Ui.Row(f, "dgvStockInventory", 0, "editStockInventory");
+            Ui.Click(f, "tabSIVbtnSmazat");
+            Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM tblStockInventory"));
+        }
+
+        [Fact]
         public void InventoryDetailCountsEachItemsMovesInItsStockUpToTheInventoryDate()
         {
             Db.Exec(StockItemTests.Seed +
