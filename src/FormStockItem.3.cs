@@ -161,7 +161,7 @@ namespace StockMng
             dgvStockIn.Rows[nRowIndex].Selected = true;
             if (r.IsNewRow)
             {
-                tab3cbStockInNotes.SelectedIndex = 0;
+                tab3cbStockInNotes.SelectedIndex = tab3cbStockInNotes.Items.Count > 0 ? 0 : -1;
                 tab3cbCurrency.SelectedValue = 0;
                 tab3cbCurrency.Enabled = false;
                 tab3cbSupplier.SelectedIndex = -1;
@@ -538,7 +538,7 @@ namespace StockMng
             dgvStockOut.Rows[nRowIndex].Selected = true;
             if (r.IsNewRow)
             {
-                tab4cbStockOutNotes.SelectedIndex = 0;
+                tab4cbStockOutNotes.SelectedIndex = tab4cbStockOutNotes.Items.Count > 0 ? 0 : -1;
                 
                 tab4cbCurrency.SelectedValue = 0;
                 tab4cbCurrency.Enabled = false;

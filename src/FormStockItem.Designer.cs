@@ -2201,7 +2201,7 @@ namespace StockMng
             // 
             // FormStockItem
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.lbId);
             this.Controls.Add(this.tbId);

@@ -60,6 +60,7 @@ namespace CompanyMngCommon
         {
             DataTable dt;
             bool bOk = dbOpenDataTable(out dt, table, sql);
+            IntPtr handle = dgv.Handle;   // Mono binds a grid on a hidden tab page anew when it is first shown, losing its column setup
             dgv.DataSource = dt;
             return bOk;
         }
