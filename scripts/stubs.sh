@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts the stand-ins of stubs/ on 127.0.0.1 unless their ports already answer.
 cd "$(dirname "$0")/.."
-up() { (echo > "/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+up() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 start() {
     local port=$1; shift
     up "$port" || (nohup python3 "$@" >/dev/null 2>&1 &)
