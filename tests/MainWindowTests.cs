@@ -24,8 +24,8 @@ namespace StockMng.Tests
             Ui.Click(main, "btnCiselniky");
             Ui.Click(main, "btnDoklady");
             Ui.Click(main, "btnInventury");
-            Assert.Equal(new[] { "Číselníky", "Skladové doklady", "Inventura skladu" },
-                Entries(main).Cast<MyListItem>().Select(i => ((Form)i.Tag).Text.Split(' ')[0] == "Skladové" ? "Skladové doklady" : ((Form)i.Tag).Text));
+            Assert.Equal(new[] { "Číselníky", "Skladové operace", "Inventura skladu" },
+                Entries(main).Cast<MyListItem>().Select(i => i.label1.Text));
 
             var item = Entries(main).Cast<MyListItem>().First();
             Form groups = (Form)item.Tag;
