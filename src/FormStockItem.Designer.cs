@@ -251,6 +251,7 @@ namespace StockMng
             this.tbId.Name = "tbId";
             this.tbId.Size = new System.Drawing.Size(120, 28);
             this.tbId.TabIndex = 1;
+            this.tbId.Enabled = false;
             // 
             // lbClassA
             // 
