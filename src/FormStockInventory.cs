@@ -63,6 +63,7 @@ namespace StockMng
             string strsql = "SELECT * FROM  stockmng.tblStockInventory ORDER BY InventoryDate DESC;";
             duts.dbOpenDataTable(out dt, "tblStockInventory", strsql);
             dgvStockInventory.DataSource = dt;
+            duts.dbNewRowOnEdit(dgvStockInventory);
 
             foreach (DataGridViewColumn dc in dgvStockInventory.Columns)
                 dc.Visible = false;

@@ -358,6 +358,7 @@ namespace StockMng
 			catch (Exception) { }
 
 			dgvStockOutNotes.DataSource = dt;
+			oDBUtils.dbNewRowOnEdit(dgvStockOutNotes);
 
 			foreach (DataGridViewColumn dc in dgvStockOutNotes.Columns) dc.Visible = false;
 
@@ -544,6 +545,7 @@ namespace StockMng
 			catch (Exception) { }
 
 			dgvStockTransferNotes.DataSource = dt;
+			oDBUtils.dbNewRowOnEdit(dgvStockTransferNotes);
 
 			foreach (DataGridViewColumn dc in dgvStockTransferNotes.Columns) dc.Visible = false;
 
@@ -787,6 +789,7 @@ namespace StockMng
 			catch (Exception) { }
 
 			dgvJobList.DataSource = dt;
+			oDBUtils.dbNewRowOnEdit(dgvJobList);
 			foreach (DataGridViewColumn dc in dgvJobList.Columns) dc.Visible = false;
 
 			dgvJobList.Columns["_sJobNumber"].HeaderText = "Zak.číslo";

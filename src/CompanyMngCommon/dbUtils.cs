@@ -5,6 +5,7 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
@@ -62,7 +63,44 @@ namespace CompanyMngCommon
             bool bOk = dbOpenDataTable(out dt, table, sql);
             IntPtr handle = dgv.Handle;   // Mono binds a grid on a hidden tab page anew when it is first shown, losing its column setup
             dgv.DataSource = dt;
+            dbNewRowOnEdit(dgv);
             return bOk;
+        }
+
+        // Mono's DataGridView adds a record to the data source as soon as the current cell enters the row for new records
+        // (and then loses it, adds blank rows or crashes); .NET adds it when a cell of that row is first edited and
+        // commits it when the row is left. This gives a bound grid the .NET behaviour; on .NET it changes nothing.
+        static readonly FieldInfo monoNewRowEditing = typeof(DataGridView).GetField("new_row_editing", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        public void dbNewRowOnEdit(DataGridView dgv)
+        {
+            if (monoNewRowEditing == null) return;
+            dgv.RowEnter -= dgvNewRowEntered;
+            dgv.RowEnter += dgvNewRowEntered;
+            dgv.CellBeginEdit -= dgvNewRowEdited;
+            dgv.CellBeginEdit += dgvNewRowEdited;
+        }
+
+        static void dgvNewRowEntered(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            bool bNewRow = e.RowIndex == dgv.NewRowIndex;
+            if (bNewRow) dgv.BindingContext[dgv.DataSource].EndCurrentEdit();   // the row typed before is committed
+            monoNewRowEditing.SetValue(dgv, bNewRow);                           // Mono adds no record on entering the row
+            // Mono moves the current cell to the last record when a click leaves a record before it: back to the new row
+            if (bNewRow && dgv.CurrentCellAddress.Y != e.RowIndex) dgv.CurrentCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
+        }
+
+        static void dgvNewRowEdited(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            DataGridView dgv = (DataGridView)sender;
+            if (e.RowIndex != dgv.NewRowIndex) return;
+            monoNewRowEditing.SetValue(dgv, false);
+            DataTable dt = (DataTable)dgv.DataSource;
+            dt.Rows.Add(dt.NewRow());   // Mono shows it above the row for new records, which moves down with the current cell
+            e.Cancel = true;            // the record is edited in its own row
+            dgv.CurrentCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
+            dgv.BeginEdit(true);
         }
 
         // Writes every row of the grid's DataTable back (callers accept the changes first):
