@@ -37,6 +37,30 @@ namespace StockMng.Tests
             Assert.Single(Ui.Table(f, "dgvSuppliers").Select("Mark = 'FAR' AND Active = true"));   // empty cells left to the defaults
         }
 
+        // a click on a row and then on the empty row, as Mono handles it, and typing with Tab and Enter
+        [Fact]
+        public void RowsTypedOneAfterAnotherIntoTheEmptyRowAreSavedWithoutBlankRows()
+        {
+            Db.Exec("INSERT INTO tblCurrency (Mark, Name) VALUES ('EUR', 'Euro');");
+            var f = Ui.Show(new FormStockGroups());
+            Ui.Tab(f, 6);
+            var dgv = Ui.Get<DataGridView>(f, "dgvCurrency");
+            foreach (string mark in new[] { "USD", "GBP" })
+            {
+                dgv.CurrentCell = dgv.Rows[0].Cells["Mark"];
+                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells["Mark"];
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = mark;
+                dgv.CurrentCell = dgv.CurrentRow.Cells["Name"];
+                dgv.BeginEdit(true);
+                dgv.EditingControl.Text = mark.ToLower();
+                dgv.CurrentCell = dgv.Rows[dgv.CurrentRow.Index + 1].Cells["Name"];
+            }
+            Assert.Equal(5, dgv.RowCount);
+            Ui.Click(f, "btnUlozit");
+            Assert.Equal("CZK,EUR,GBP gbp,USD usd", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Mark, IF(Id > 2, Name, NULL)) ORDER BY Mark) FROM tblCurrency"));
+        }
+
         [Fact]
         public void OdstranitDeletesTheSelectedRowOfTheCurrentTab()
         {

@@ -112,9 +112,11 @@ namespace StockMng.Tests
             {
                 var copy = Open(FormStockItem.FormOpenModeVals.dreClone, 1000);
                 Assert.Equal("R10k-0805", Get<TextBox>(copy, "tbPartNumber").Text);
+                Assert.True(Get<TextBox>(copy, "tbDescription").Focus());   // the copy takes input
+                Get<TextBox>(copy, "tbDescription").Text = "Rezistor 10k 5%";
                 Ui.Click(copy, "btnUlozStockItem");
             }
-            Assert.Equal("R10k-0805|Rezistor 10k 1%|1", Db.Scalar("SELECT CONCAT_WS('|', PartNumber, Description, Manufacturer) FROM tblStockItems WHERE Id = 1001"));
+            Assert.Equal("R10k-0805|Rezistor 10k 5%|1", Db.Scalar("SELECT CONCAT_WS('|', PartNumber, Description, Manufacturer) FROM tblStockItems WHERE Id = 1001"));
             Assert.Equal(2, Db.Int("SELECT COUNT(*) FROM tblStockItems"));
         }
 

@@ -40,6 +40,25 @@ namespace StockMng.Tests
             Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM tblStockInNotes"));
         }
 
+        // a click on a note and then on the empty row, as Mono handles it
+        [Fact]
+        public void NoteEnteredThroughTheEmptyRowIsSavedBesideTheClickedOne()
+        {
+            Db.Exec("INSERT INTO tblStockInNotes (StockId, StockName, SupplierId, SupplierName, CurrencyId, InvoiceDate, Description) VALUES (2, 'Export', 1, 'Farnell', 2, '2026-12-01', 'První');");
+            var f = Ui.Show(new FormStockOperations());
+            var dgv = Get<DataGridView>(f, "dgvStockInNotes");
+            dgv.Focus();
+            dgv.CurrentCell = dgv.Rows[0].Cells["StockName"];
+            dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells["StockName"];
+            Assert.Single(Ui.Table(f, "dgvStockInNotes").Rows);
+            Get<ComboBox>(f, "tabSINcbStock").SelectedValue = 1;
+            Get<ComboBox>(f, "tabSINcbSupplier").SelectedValue = 1;
+            Get<TextBox>(f, "tabSINtbRate").Text = "1";
+            Get<TextBox>(f, "tabSINtbDescription").Text = "Druhá";
+            Ui.Click(f, "tabSINbtnUlozit");
+            Assert.Equal("První Export,Druhá Hlavní", Db.Scalar("SELECT GROUP_CONCAT(CONCAT_WS(' ', Description, StockName) ORDER BY Id) FROM tblStockInNotes"));
+        }
+
         [Fact]
         public void StockOutNoteTransferNoteAndJobAreSavedAndDeleted()
         {
