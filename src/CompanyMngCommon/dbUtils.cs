@@ -85,7 +85,7 @@ namespace CompanyMngCommon
         {
             DataGridView dgv = (DataGridView)sender;
             bool bNewRow = e.RowIndex == dgv.NewRowIndex;
-            if (bNewRow) dgv.BindingContext[dgv.DataSource].EndCurrentEdit();   // the row typed before is committed
+            if (bNewRow) dgv.BindingContext[dgv.DataSource].EndCurrentEdit();   // Mono's CancelEdit on leaving the row would drop the last edits
             monoNewRowEditing.SetValue(dgv, bNewRow);                           // Mono adds no record on entering the row
             // Mono moves the current cell to the last record when a click leaves a record before it: back to the new row
             if (bNewRow && dgv.CurrentCellAddress.Y != e.RowIndex) dgv.CurrentCell = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
