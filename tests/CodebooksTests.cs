@@ -37,7 +37,7 @@ namespace StockMng.Tests
             Assert.Single(Ui.Table(f, "dgvSuppliers").Select("Mark = 'FAR' AND Active = true"));   // empty cells left to the defaults
         }
 
-        // a click on a row and then on the empty row, as Mono handles it, and typing with Tab and Enter
+        // a click on a row and then on the empty row, as Mono handles it, and typing there
         [Fact]
         public void RowsTypedOneAfterAnotherIntoTheEmptyRowAreSavedWithoutBlankRows()
         {
@@ -48,13 +48,8 @@ namespace StockMng.Tests
             foreach (string mark in new[] { "USD", "GBP" })
             {
                 dgv.CurrentCell = dgv.Rows[0].Cells["Mark"];
-                dgv.CurrentCell = dgv.Rows[dgv.NewRowIndex].Cells["Mark"];
-                dgv.BeginEdit(true);
-                dgv.EditingControl.Text = mark;
-                dgv.CurrentCell = dgv.CurrentRow.Cells["Name"];
-                dgv.BeginEdit(true);
-                dgv.EditingControl.Text = mark.ToLower();
-                dgv.CurrentCell = dgv.Rows[dgv.CurrentRow.Index + 1].Cells["Name"];
+                Type(dgv, dgv.NewRowIndex, "Mark", mark);
+                Type(dgv, dgv.CurrentRow.Index, "Name", mark.ToLower());
             }
             Assert.Equal(5, dgv.RowCount);
             Ui.Click(f, "btnUlozit");
