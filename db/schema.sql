@@ -85,7 +85,7 @@ CREATE TABLE tblStockItems (
   LowQuantityAlert VARCHAR(20) NULL,           -- text box, may be ''
   Weight VARCHAR(20) NULL,                     -- text box, may be ''
   LastPrice VARCHAR(20) NULL,                  -- text box, may be ''
-  Active VARCHAR(20) NULL,                     -- CheckBox.Text ('True'/'False'/caption)
+  Active TINYINT(1) NOT NULL DEFAULT 1,
   Edited DATETIME NULL
 ) ENGINE=InnoDB;
 

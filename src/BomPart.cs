@@ -91,7 +91,7 @@ namespace StockMng
 
         private static string[] getValue(string value)
         {
-            string[] splitParams = value.Split('/');
+            string[] splitParams = value?.Split('/');
 
 
             if (value != "" && value != null)

@@ -62,6 +62,8 @@ namespace StockMng
             var margins = new Margins(40, 40, 30, 40);
             printDocument1.DefaultPageSettings.Margins = margins;
 
+            printDocument1.BeginPrint -= new PrintEventHandler(printDocument1_BeginPrint);   // attached once however often the printer object prints
+            printDocument1.PrintPage -= new PrintPageEventHandler(printDocument1_PrintPage);
             printDocument1.BeginPrint += new PrintEventHandler(printDocument1_BeginPrint);
             printDocument1.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
             if (DialogResult.OK == printDialog.ShowDialog())
@@ -210,7 +212,7 @@ namespace StockMng
                             {
                                 if (GridCol.Visible)
                                 {
-                                    e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
+                                    e.Graphics.FillRectangle(Brushes.LightGray,
                                         new Rectangle((int)arrColumnLefts[iCount], iTopMargin,
                                         (int)arrColumnWidths[iCount], iHeaderHeight));
 
@@ -218,9 +220,9 @@ namespace StockMng
                                         new Rectangle((int)arrColumnLefts[iCount], iTopMargin,
                                         (int)arrColumnWidths[iCount], iHeaderHeight));
 
-                                    e.Graphics.DrawString(GridCol.HeaderText, tableHdrFont,
-                                        new SolidBrush(GridCol.HeaderCell.InheritedStyle.ForeColor),
-                                    new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
+                                    using (SolidBrush brush = new SolidBrush(GridCol.HeaderCell.InheritedStyle.ForeColor))
+                                        e.Graphics.DrawString(GridCol.HeaderText, tableHdrFont, brush,
+                                        new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
                                         (int)arrColumnWidths[iCount], iHeaderHeight));
                                     ++iCount;
                                 }
@@ -239,10 +241,10 @@ namespace StockMng
                             {
                                 if (Cel.Value != null)
                                 {
-                                    e.Graphics.DrawString(Cel.Value.ToString(), tableContentFont,
-                                        new SolidBrush(Cel.InheritedStyle.ForeColor),
-                                    new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
-                                    (int)arrColumnWidths[iCount], iCellHeight));
+                                    using (SolidBrush brush = new SolidBrush(Cel.InheritedStyle.ForeColor))
+                                        e.Graphics.DrawString(Cel.Value.ToString(), tableContentFont, brush,
+                                        new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
+                                        (int)arrColumnWidths[iCount], iCellHeight));
                                 }
 
                                 //Drawing Cells Borders 
@@ -281,13 +283,14 @@ namespace StockMng
             int iTmpWidth = 0;
 
             // get header height to subtract from total height
+            arrColumnWidths.Clear();
             foreach (DataGridViewColumn gridCol in dgvDocContent.Columns)
                 if (gridCol.Visible)
                 {
                     iTmpWidth = (int)(Math.Floor((double)((double)gridCol.Width / (double)iTotalWidth * (double)e.MarginBounds.Width)));
 
-                    iHeaderHeight = (int)(e.Graphics.MeasureString(gridCol.HeaderText,
-                        gridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
+                    iHeaderHeight = Math.Max(iHeaderHeight, (int)(e.Graphics.MeasureString(gridCol.HeaderText,
+                        gridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn);
                     arrColumnWidths.Add(iTmpWidth);
                 }
 
@@ -331,7 +334,7 @@ namespace StockMng
                 {
                     ++pages;
                     bNewPage = false;
-                    iTopMargin = e.MarginBounds.Top;
+                    iTopMargin = e.MarginBounds.Top + nDocHdrHeight;
                     iTopMargin += iHeaderHeight;
                 }
                 ++iRowCount;

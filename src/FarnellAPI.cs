@@ -68,7 +68,7 @@ namespace StockMng
                     break;
             }
 
-            urlBuilder.Append(query);
+            urlBuilder.Append(Uri.EscapeDataString(query));
             urlBuilder.Append(paramAdd("storeInfo.id", storeInfo));
             urlBuilder.Append(paramAdd("resultsSettings.offset", resultsSettings.offset));
             urlBuilder.Append(paramAdd("resultsSettings.numberOfResults", resultsSettings.numberOfResults));

@@ -299,6 +299,7 @@ namespace StockMng
 
         private void dgvSestava_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;   // a click on a header
             editedCellBkColor = dgvSestava.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor;
             if (dgvSestava.Columns[e.ColumnIndex].Name.ToString() == "TotalQuantity")
             {
@@ -333,6 +334,7 @@ namespace StockMng
 
             if (c.dbConnect(out conn))
             {
+                MySql.Data.MySqlClient.MySqlTransaction trans = conn.BeginTransaction();   // the note and its lines are written whole or not at all
                 try
                 {
                     string sSQL = "INSERT INTO tblStockOutNotes (StockId, StockName, Description, ReleaseDate, JobId, JobName, Note, Open, Valid) " +
@@ -344,7 +346,7 @@ namespace StockMng
                     cmd.Parameters.AddWithValue("@Description", this.tbSestava.Text);
                     cmd.Parameters.AddWithValue("@ReleaseDate", this.dtpInvoiceDate.Value.ToString("yyyy-MM-dd HH:mm:ss"));
                     cmd.Parameters.AddWithValue("@JobId", this.cbProject.SelectedValue?.ToString());
-                    cmd.Parameters.AddWithValue("@JobName", this.cbProject.Text);
+                    cmd.Parameters.AddWithValue("@JobName", ((DataRowView)this.cbProject.SelectedItem)?["JobName"]);
                     cmd.Parameters.AddWithValue("@Note", this.tbNote.Text);
                     MySql.Data.MySqlClient.MySqlDataReader reader = cmd.ExecuteReader();
                     while (reader.Read())
@@ -353,9 +355,7 @@ namespace StockMng
                     reader.Close();
 
                     DataTable dtTmp;
-                    sSQL = "SELECT MAX(Id) FROM tblStockOutNotes;";
-                    c.dbOpenDataTable(out dtTmp, "tblStockOutNotes", sSQL);
-                    int nNoteId = int.Parse(dtTmp.Rows[0][0].ToString());
+                    int nNoteId = (int)cmd.LastInsertedId;
 
                     sSQL = "SELECT * FROM tblStockOutNotes WHERE Id=" + nNoteId.ToString() + ";";
                     c.dbOpenDataTable(out dtTmp, "tblStockOutNotes", sSQL);
@@ -400,21 +400,23 @@ namespace StockMng
 
                                 //update skladoych zásob
                                 int nStockItemId = int.Parse(dr.Cells["StockItemId"].Value.ToString());
-                                a.countStockQuantity(nStockItemId);
+                                a.countStockQuantity(nStockItemId, conn);
 
                                 nPocetRadku++;
                             }
                         }
                     }
+                    trans.Commit();
+                    MessageBox.Show("Generování hromadné výdejky dokončeno - " + nPocetRadku.ToString() + "řádků.");
                 }
                 catch (Exception ex)
                 {
+                    trans.Rollback();
                     MessageBox.Show("Chybné zadání\r\n" + ex.ToString());
                 }
                 finally
                 {
                     c.dbClose(conn);
-                    MessageBox.Show("Generování hromadné výdejky dokončeno - " + nPocetRadku.ToString() + "řádků.");
                 }
             }
         }

@@ -448,9 +448,9 @@ namespace StockMng
                 dgvBomTypes.Columns["CreatedBy"].Visible = false;
                 dgvBomTypes.Columns["CreatedBy"].Width = 30;
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-
+                MessageBox.Show("Chyba\r\n" + ex);
             }
         }
 

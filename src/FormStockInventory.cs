@@ -165,7 +165,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dt.Rows.Remove(selRow);
+                selRow.RejectChanges();   // a new row leaves the table, an existing one gets its values back
                 MessageBox.Show("Chybné zadání\r\n" + ex);
             }
         }

@@ -70,7 +70,7 @@ namespace StockMng
                 myCommand.Parameters.AddWithValue("@LowQuantityAlert", tbLowQuantityAlert.Text);
                 myCommand.Parameters.AddWithValue("@Weight", tbWeight.Text.Replace(',', '.'));
                 myCommand.Parameters.AddWithValue("@LastPrice", tbLastPrice.Text.Replace(',', '.'));
-                myCommand.Parameters.AddWithValue("@Active", chbActive.Text);
+                myCommand.Parameters.AddWithValue("@Active", chbActive.Checked);
                 myCommand.Parameters.AddWithValue("@Edited", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
                 try
@@ -185,7 +185,7 @@ namespace StockMng
                 myCommand.Parameters.AddWithValue("@LowQuantityAlert", tbLowQuantityAlert.Text);
                 myCommand.Parameters.AddWithValue("@Weight", tbWeight.Text.Replace(',', '.'));
                 myCommand.Parameters.AddWithValue("@LastPrice", tbLastPrice.Text.Replace(',', '.'));
-                myCommand.Parameters.AddWithValue("@Active", chbActive.Text);
+                myCommand.Parameters.AddWithValue("@Active", chbActive.Checked);
                 myCommand.Parameters.AddWithValue("@Edited", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 myCommand.Parameters.AddWithValue("@OldId", oldId.ToString());
 
@@ -255,7 +255,7 @@ namespace StockMng
             }
         }
 
-        private void saveStockItem()
+        private bool saveStockItem()
         {
             int iNewId;
 
@@ -268,7 +268,7 @@ namespace StockMng
             catch (Exception)
             {
                 MessageBox.Show("Chybně vyplěný formulář.");
-                return;
+                return false;
             }
 
             if (formOpenMode == FormOpenModeVals.dreOpenExisting)
@@ -279,18 +279,19 @@ namespace StockMng
             if (formOpenMode == FormOpenModeVals.dreAddNew || formOpenMode == FormOpenModeVals.dreClone)
             {
                 if (!getNewStockItemId(int.Parse(cbClassA.SelectedValue.ToString()), int.Parse(cbClassB.SelectedValue.ToString()), int.Parse(cbClassC.SelectedValue.ToString()), out iNewId))
-                    return;
+                    return false;
 
                 MessageBox.Show("Bylo vytvořeno nové skladové číslo \r\n" + iNewId.ToString());
                 updateStockItem(nTemporaryStockItemId, iNewId);
                 nStockItemId = iNewId;
                 tbId.Text = iNewId.ToString();
             }
+            return true;
         }
 
         private void btnUlozStockItem_Click(object sender, EventArgs e)
         {
-            saveStockItem();
+            if (!saveStockItem()) return;
 
             if (formOpenMode == FormOpenModeVals.dreAddNew || formOpenMode == FormOpenModeVals.dreClone)
             {
@@ -687,7 +688,7 @@ namespace StockMng
             }
             catch (Exception)
             {
-                dt.Rows.Remove(dr);
+                dr.RejectChanges();   // a new row leaves the table, an existing one gets its values back
                 MessageBox.Show("Chybné zadání dodavatele\r\n");
                 return false;
             }
@@ -759,7 +760,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dt.Rows.Remove(dr);
+                dr.RejectChanges();
 
                 MessageBox.Show("Chybné zadání\r\n" + ex);
                 return false;

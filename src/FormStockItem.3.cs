@@ -123,6 +123,7 @@ namespace StockMng
 
                             utils.dbFillComboBox(tab3cbOrderNumber, sSqlComboBox, "OrderNumber", "Id");
                             tab3cbOrderNumber.SelectedIndex = tab3cbOrderNumber.FindStringExact(cmd.Parameters["@OrderNumber"].Value.ToString());
+                            return true;
                         }
                         catch (Exception ex)
                         {
@@ -133,7 +134,7 @@ namespace StockMng
                             utils.dbClose(MySqlCon);
                         }
                     }
-                    return true;
+                    return false;
                 }
                 else if (result == DialogResult.No)
                 {
@@ -224,7 +225,7 @@ namespace StockMng
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show("Chyba\r\n" + ex);
                 }
             }
         }
@@ -303,7 +304,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dtDataGridView.Rows.Remove(drUpdate);
+                drUpdate.RejectChanges();   // a new row leaves the table, an existing one gets its values back
                 MessageBox.Show("Chybné zadání\r\n" + ex);
             }
         }
@@ -673,7 +674,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dtDataGridView.Rows.Remove(drUpdate);
+                drUpdate.RejectChanges();
                 MessageBox.Show("Chybné zadání\r\n" + ex);
             }
         }
@@ -900,7 +901,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dt.Rows.Remove(dr);
+                dr.RejectChanges();
                 MessageBox.Show("Chybné zadání\r\n" + ex);
             }
         }
@@ -1036,7 +1037,7 @@ namespace StockMng
             }
             catch (Exception ex)
             {
-                dt.Rows.Remove(dr);
+                dr.RejectChanges();
                 MessageBox.Show("Chybné zadání\r\n" + ex);
             }
         }

@@ -470,6 +470,8 @@ namespace StockMng
             // 
             // chbActive
             // 
+            this.chbActive.Checked = true;
+            this.chbActive.CheckState = System.Windows.Forms.CheckState.Checked;
             this.chbActive.Location = new System.Drawing.Point(670, 272);
             this.chbActive.Name = "chbActive";
             this.chbActive.Size = new System.Drawing.Size(110, 24);

@@ -329,7 +329,7 @@ namespace StockMng
                         tbLowQuantityAlert.DataBindings.Add("Text", dsStockItem.Tables[0], "LowQuantityAlert");
                         tbWeight.DataBindings.Add("Text", dsStockItem.Tables[0], "Weight");
                         tbLastPrice.DataBindings.Add("Text", dsStockItem.Tables[0], "LastPrice");
-                        chbActive.DataBindings.Add("Text", dsStockItem.Tables[0], "Active");
+                        chbActive.DataBindings.Add("Checked", dsStockItem.Tables[0], "Active");
 
                         lbFeature1.DataBindings.Add("Text", dsStockItemParam.Tables[0], "FeatureName1");
                         lbFeature2.DataBindings.Add("Text", dsStockItemParam.Tables[0], "FeatureName2");
@@ -600,6 +600,7 @@ namespace StockMng
 
                     if (dt.Rows[0][0].ToString() == "") nId = nIdStart;
                     else nId = Int32.Parse(dt.Rows[0][0].ToString()) + 1;
+                    if (nId >= nIdStop) return false;   // the group's range is full
 
                     return true;
                 }

@@ -255,7 +255,7 @@ namespace StockMng
 			}
 			catch (Exception ex)
 			{
-				oDataTable.Rows.Remove(oDataRow);
+				oDataRow.RejectChanges();   // a new row leaves the table, an existing one gets its values back
 				MessageBox.Show("Chybné zadání\r\n" + ex);
 			}
 		}
@@ -345,17 +345,17 @@ namespace StockMng
 			oDBUtils.dbOpenDataTable(out dtJobs, "tblJobs");
 
 			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8); ;
-			try
+			foreach (DataRow dr in dt.Rows)
 			{
-				foreach (DataRow dr in dt.Rows)
+				try
 				{
 					int nIdJob = int.Parse(dr["JobId"].ToString());
 					String sSelect1 = "Id = " + nIdJob.ToString();
 					DataRow[] rrJobs = dtJobs.Select(sSelect1);
 					dr["_sJobName"] = rrJobs[0]["JobPrefix"].ToString() + rrJobs[0]["JobNumber"].ToString() + " - " + rrJobs[0]["JobName"].ToString();
 				}
+				catch (Exception) { }
 			}
-			catch (Exception) { }
 
 			dgvStockOutNotes.DataSource = dt;
 			oDBUtils.dbNewRowOnEdit(dgvStockOutNotes);
@@ -460,8 +460,8 @@ namespace StockMng
 				oDataRow["CustomerId"] = tabSONcbCustomer.SelectedValue;
 				oDataRow["CustomerName"] = tabSONcbCustomer.Text;
 				oDataRow["JobId"] = int.Parse(tabSONcbJobNumber.SelectedValue.ToString());
-				oDataRow["JobNumber"] = int.Parse(tabSONcbJobNumber.SelectedValue.ToString());
-				oDataRow["JobName"] = tabSONcbJobNumber.Text;
+				oDataRow["JobNumber"] = ((DataRowView)tabSONcbJobNumber.SelectedItem)["JobNumber"];
+				oDataRow["JobName"] = ((DataRowView)tabSONcbJobNumber.SelectedItem)["JobName"];
 				oDataRow["InvoiceNumber"] = tabSONtbInvoiceNumber.Text;
 				oDataRow["Description"] = tabSONtbDescription.Text;
 				oDataRow["Note"] = tabSONtbNote.Text;
@@ -477,7 +477,7 @@ namespace StockMng
 			}
 			catch (Exception ex)
 			{
-				oDataTable.Rows.Remove(oDataRow);
+				oDataRow.RejectChanges();
 				MessageBox.Show("Chybné zadání\r\n" + ex);
 			}
 		}
@@ -532,17 +532,17 @@ namespace StockMng
 			oDBUtils.dbOpenDataTable(out dtJobs, "tblJobs");
 
 			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8); ;
-			try
+			foreach (DataRow dr in dt.Rows)
 			{
-				foreach (DataRow dr in dt.Rows)
+				try
 				{
 					int nIdJob = int.Parse(dr["JobId"].ToString());
 					String sSelect1 = "Id = " + nIdJob.ToString();
 					DataRow[] rrJobs = dtJobs.Select(sSelect1);
 					dr["_sJobName"] = rrJobs[0]["JobPrefix"].ToString() + rrJobs[0]["JobNumber"].ToString() + " - " + rrJobs[0]["JobName"].ToString();
 				}
+				catch (Exception) { }
 			}
-			catch (Exception) { }
 
 			dgvStockTransferNotes.DataSource = dt;
 			oDBUtils.dbNewRowOnEdit(dgvStockTransferNotes);
@@ -653,8 +653,8 @@ namespace StockMng
 				oDataRow["StockToId"] = tabSTRcbStockTo.SelectedValue;
 				oDataRow["StockToName"] = tabSTRcbStockTo.Text;
 				oDataRow["JobId"] = int.Parse(tabSTRcbJobNumber.SelectedValue.ToString());
-				oDataRow["JobNumber"] = int.Parse(tabSTRcbJobNumber.SelectedValue.ToString());
-				oDataRow["JobName"] = tabSTRcbJobNumber.Text;
+				oDataRow["JobNumber"] = ((DataRowView)tabSTRcbJobNumber.SelectedItem)["JobNumber"];
+				oDataRow["JobName"] = ((DataRowView)tabSTRcbJobNumber.SelectedItem)["JobName"];
 				oDataRow["InvoiceNumber"] = tabSTRtbInvoiceNumber.Text;
 				oDataRow["Description"] = tabSTRtbDescription.Text;
 				oDataRow["Note"] = tabSTRtbNote.Text;
@@ -670,7 +670,7 @@ namespace StockMng
 			}
 			catch (Exception ex)
 			{
-				oDataTable.Rows.Remove(oDataRow);
+				oDataRow.RejectChanges();
 				MessageBox.Show("Chybné zadání\r\n" + ex);
 			}
 		}
@@ -769,9 +769,10 @@ namespace StockMng
 			dt.Columns.Add("_sJobType", typeof(String)).SetOrdinal(2);
 			dt.Columns.Add("_sCustomer", typeof(String)).SetOrdinal(3);
 
-			try
+			foreach (DataRow dr in dt.Rows)
 			{
-				foreach (DataRow dr in dt.Rows)
+				dr["_sJobNumber"] = dr["JobPrefix"].ToString() + dr["JobNumber"].ToString();
+				try
 				{
 					int nIdCustomer = int.Parse(dr["CustomerId"].ToString());
 					String sSelect1 = "Id = " + nIdCustomer.ToString();
@@ -782,11 +783,9 @@ namespace StockMng
 					String sSelect2 = "Id = " + nIdJobType.ToString();
 					DataRow[] rrJobType = dtJobTypes.Select(sSelect2);
 					dr["_sJobType"] = rrJobType[0]["Name"].ToString();
-
-					dr["_sJobNumber"] = dr["JobPrefix"].ToString() + dr["JobNumber"].ToString();
 				}
+				catch (Exception) { }
 			}
-			catch (Exception) { }
 
 			dgvJobList.DataSource = dt;
 			oDBUtils.dbNewRowOnEdit(dgvJobList);
@@ -911,7 +910,7 @@ namespace StockMng
 			}
 			catch (Exception ex)
 			{
-				oDataTable.Rows.Remove(oDataRow);
+				oDataRow.RejectChanges();
 				MessageBox.Show("Chybné zadání\r\n" + ex);
 			}
 		}

@@ -5,6 +5,7 @@ using System.Text;
 using System.Net.Sockets;
 using System.IO;
 using System.Globalization;
+using System.Windows.Forms;
 
 namespace StockMng
 {
@@ -81,16 +82,19 @@ namespace StockMng
 
             try
             {
-                TcpClient socket = new TcpClient();
-                socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
-                StreamWriter wr = new StreamWriter(socket.GetStream());
-                wr.Write(sCommand);
-                wr.Flush();
-                wr.Close();
-                socket.Close();
+                using (TcpClient socket = new TcpClient())
+                {
+                    socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
+                    StreamWriter wr = new StreamWriter(socket.GetStream());
+                    wr.Write(sCommand);
+                    wr.Flush();
+                    wr.Close();
+                    socket.Close();
+                }
             }
             catch (Exception e)
             {
+                MessageBox.Show("Štítek se nepodařilo vytisknout.\r\n" + e.Message);
             }
         }
 
@@ -121,16 +125,19 @@ namespace StockMng
 
             try
             {
-                TcpClient socket = new TcpClient();
-                socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
-                StreamWriter wr = new StreamWriter(socket.GetStream());
-                wr.Write(sCommand);
-                wr.Flush();
-                wr.Close();
-                socket.Close();
+                using (TcpClient socket = new TcpClient())
+                {
+                    socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
+                    StreamWriter wr = new StreamWriter(socket.GetStream());
+                    wr.Write(sCommand);
+                    wr.Flush();
+                    wr.Close();
+                    socket.Close();
+                }
             }
             catch (Exception e)
             {
+                MessageBox.Show("Štítek se nepodařilo vytisknout.\r\n" + e.Message);
             }
         }
 
@@ -228,18 +235,23 @@ namespace StockMng
             {
                 try
                 {
-                    TcpClient socket = new TcpClient();
-                    socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
-                    StreamWriter wr = new StreamWriter(socket.GetStream());
-                    wr.Write(sZPL);
-                    wr.Flush();
-                    wr.Close();
-                    socket.Close();
+                    using (TcpClient socket = new TcpClient())
+                    {
+                        socket.Connect(ZPLprinter_ipAddress, ZPLprinter_port);
+                        StreamWriter wr = new StreamWriter(socket.GetStream());
+                        wr.Write(sZPL);
+                        wr.Flush();
+                        wr.Close();
+                        socket.Close();
+                    }
 
                     bok = true;
                 }
                 catch (Exception e)
                 {
+                    // the user retries once the printer is ready, or gives the label up
+                    if (MessageBox.Show("Štítek se nepodařilo vytisknout.\r\n" + e.Message, "Tisk štítku", MessageBoxButtons.RetryCancel) == DialogResult.Cancel)
+                        return;
                 }
             }
         }

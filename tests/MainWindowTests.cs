@@ -81,6 +81,7 @@ namespace StockMng.Tests
             var rows = ((DataTable)Ui.Get<DataGridView>(bom, "dgvSestava").DataSource).Rows.Cast<DataRow>()
                 .Select(r => r["StockItemId"] + ":" + r["TotalQuantity"] + ":" + r["onStockQuantity1"] + "/" + r["onStockQuantity2"] + ":" + r["useStock1"] + "/" + r["useStock2"]);
             Assert.Equal(new[] { "1000:6:10/0:True/False", "1001:3:0/2:False/False" }, rows);
+            Ui.Call(bom, "dgvSestava_CellClick", null, new DataGridViewCellEventArgs(2, -1));   // a click on a column header
 
             Ui.Get<ComboBox>(bom, "cbStock").SelectedValue = 1;
             Ui.Get<ComboBox>(bom, "cbProject").SelectedValue = 1;
@@ -96,6 +97,32 @@ namespace StockMng.Tests
             Ui.Call(bom, "dgvSestava_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, 1, 0, 0, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0)));
             var card = (FormStockItem)((MyListItem)Entries(main)[1]).Tag;
             Assert.Equal("Karta skladové položky 1001", card.Text);
+        }
+
+        // a row that can't be issued (here one without a stock number) leaves no note and no lines behind
+        [Fact]
+        public void VyrobaWritesNothingWhenARowFails()
+        {
+            Db.Exec(StockItemTests.Seed +
+                    "INSERT INTO tblStockQuantities (StockItemId, StockId, StockName, StockPriority, Quantity) VALUES (1000, 1, 'Hlavní', 1, 10), (1000, 2, 'Dílna', 2, 0);" +
+                    "INSERT INTO tblBomList (Id, DocNumber, DocRevision) VALUES (1, 4711, 'B');" +
+                    "INSERT INTO tblBomVariants (Id, BomId, VariantMark) VALUES (1, 1, 'A');");
+            var dt = new DataTable();
+            dt.Columns.Add("BomPosition", typeof(int));
+            dt.Columns.Add("StockItemId", typeof(int));
+            dt.Columns.Add("StockItemPartNumber", typeof(string));
+            dt.Columns.Add("ItemQuantity", typeof(int));
+            dt.Rows.Add(1, 1000, "R10K", 2);
+            dt.Rows.Add(2, DBNull.Value, "C100N", 1);
+            using (var mb = new MessageBoxes())
+            {
+                var bom = Ui.Show(new FormBomProduction(1, 1, dt, 1));
+                Ui.Get<ComboBox>(bom, "cbStock").SelectedValue = 1;
+                Ui.Click(bom, "btnMake");
+                Assert.Equal(new[] { "Neplatný údaj:", "Chybné zadání" }, mb.Texts.Select(t => t.Split('\r')[0]));
+            }
+            Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM tblStockOutNotes WHERE Description LIKE 'Production%'") + Db.Int("SELECT COUNT(*) FROM tblStockOut"));
+            Assert.Equal(10, Db.Int("SELECT Quantity FROM tblStockQuantities WHERE StockItemId = 1000 AND StockId = 1"));
         }
     }
 }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -83,6 +84,16 @@ namespace StockMng.Tests
                 job = printer.Next();
                 Assert.StartsWith("^XA^FDRJ-1 RJ-1-230 SN42 261210^FS^BXN,1,200", job);
                 Assert.Contains("@101" + "85900000000170" + "21" + "SN42     " + "@d029241" + "RJ-1-230".PadRight(20) + "@d02911261210", job);
+
+                // with the printer off the user is told, and may give the label up
+                printer.Dispose();
+                using (new System.Threading.Timer(_ => new Printer(), null, 10000, Timeout.Infinite))   // ends an endless retry
+                using (var mb = new MessageBoxes(DialogResult.Cancel))
+                {
+                    Ui.Click(f, "btnPrintLabel");
+                    Ui.Click(f, "tab7btnPrint1");
+                    Assert.Equal(2, mb.Texts.Count(t => t.StartsWith("Štítek se nepodařilo vytisknout.")));
+                }
             }
         }
 
@@ -100,7 +111,9 @@ namespace StockMng.Tests
             using (var mb = new MessageBoxes())
             {
                 Ui.Click(f, "btnUpdatePriceList");
-                Assert.Equal(new[] { "Objednací kód 0000000 nebyl nalezen." }, mb.Texts);
+                Ui.Get<TextBox>(f, "tab2tbOrderCode").Text = "1469847#";   // the whole code is searched for
+                Ui.Click(f, "btnUpdatePriceList");
+                Assert.Equal(new[] { "Objednací kód 0000000 nebyl nalezen.", "Objednací kód 1469847# nebyl nalezen." }, mb.Texts);
             }
             Assert.Equal("10 0.0218 | 100 0.0102 | 500 0.0071 | 1000 0.0052 | 5000 0.0041", Breaks(f));
         }
@@ -124,9 +137,18 @@ namespace StockMng.Tests
             var grid = Ui.Get<DataGridView>(card, "dgvStockIn");
 
             var printer = new DocumentPrinter { dgvDocContent = grid, strDocname = "Příjem", strDocNumber = "1000", strItems = "Počet řádků: 120" };
+            // asked twice, the print dialog cancelled both times: the document's events still run once each
+            using (var cancel = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                cancel.Tick += (s, e) => { foreach (Form d in Application.OpenForms.Cast<Form>().Where(d => d.GetType().Name == "DialogForm").ToList()) d.DialogResult = DialogResult.Cancel; };
+                cancel.Start();
+                printer.PrintDocument("Příjem 1000");
+                printer.PrintDocument("Příjem 1000");
+            }
             const BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance;
-            Action<string, EventArgs> handler = (name, e) => typeof(DocumentPrinter).GetMethod(name, any).Invoke(printer, new object[] { null, e });
-            handler("printDocument1_BeginPrint", new PrintEventArgs());
+            var document = (PrintDocument)typeof(DocumentPrinter).GetField("printDocument1", any).GetValue(printer);
+            Action<string, EventArgs> handler = (name, e) => typeof(PrintDocument).GetMethod(name, any).Invoke(document, new object[] { e });
+            handler("OnBeginPrint", new PrintEventArgs());
             var pages = new List<string>();
             var numbers = new List<string>();
             using (var page = new Bitmap(850, 1100))
@@ -137,7 +159,7 @@ namespace StockMng.Tests
                 {
                     e = new PrintPageEventArgs(g, new Rectangle(40, 30, 770, 1030), new Rectangle(0, 0, 850, 1100), null);
                     pages.Add((bool)typeof(DocumentPrinter).GetField("bLastPage", any).GetValue(printer) ? "summary" : "rows");
-                    handler("printDocument1_PrintPage", e);
+                    handler("OnPrintPage", e);
                     numbers.Add(printer.strPages);
                 } while (e.HasMorePages && pages.Count < 50);
             }

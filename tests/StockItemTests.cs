@@ -20,7 +20,7 @@ namespace StockMng.Tests
                     "INSERT INTO tblStockOutNotes (Id, StockId, StockName, CustomerId, CustomerName, JobNumber, JobName, ReleaseDate, CurrencyId, Open, Valid) VALUES " +
                     "(1, 1, 'Hlavní', 1, 'ACME', '1', 'Z100', '2026-12-09', 1, 1, 1), (2, 1, 'Hlavní', 1, 'ACME', '1', 'Z099', '2026-11-03', 1, 0, 1);" +
                     "INSERT INTO tblStockItems (Id, ClassA, ClassB, ClassC, PartNumber, Description, Manufacturer, Feature1, Feature2, QuantityUnits, Active) VALUES " +
-                    "(1000, 1, 1, 1, 'R10K', 'Rezistor 10k', 1, '10k', '0805', 'ks', 'True');";
+                    "(1000, 1, 1, 1, 'R10K', 'Rezistor 10k', 1, '10k', '0805', 'ks', 1);";
 
         public StockItemTests()
         {
@@ -63,6 +63,16 @@ namespace StockMng.Tests
         {
             using (var mb = new MessageBoxes())
             {
+                // in a group without a number range the card is not saved and stays new
+                Db.Exec("INSERT INTO tblStockGroups (ClassA, ClassB, ClassC, ClassName, IdStart, IdStop) VALUES (1, 2, 0, 'Kondenzátory', 0, 0), (1, 2, 1, 'SMD kondenzátory', 0, 0);");
+                var unsaved = Open(FormStockItem.FormOpenModeVals.dreAddNew);
+                Get<ComboBox>(unsaved, "cbClassA").SelectedValue = 1;
+                Get<ComboBox>(unsaved, "cbClassB").SelectedValue = 2;
+                Get<ComboBox>(unsaved, "cbClassC").SelectedValue = 1;
+                Ui.Click(unsaved, "btnUlozStockItem");
+                Assert.Equal(FormStockItem.FormOpenModeVals.dreAddNew, unsaved.formOpenMode);
+                unsaved.Close();
+
                 foreach (int expected in new[] { 1001, 1002 })
                 {
                     var f = Open(FormStockItem.FormOpenModeVals.dreAddNew);
@@ -70,7 +80,7 @@ namespace StockMng.Tests
                     ChooseGroup(f);
                     Get<TextBox>(f, "tbPartNumber").Text = "R" + expected;
                     Ui.Click(f, "btnUlozStockItem");
-                    Assert.Equal("R" + expected, Db.Scalar("SELECT PartNumber FROM tblStockItems WHERE Id = " + expected));
+                    Assert.Equal("R" + expected + "|1", Db.Scalar("SELECT CONCAT_WS('|', PartNumber, Active) FROM tblStockItems WHERE Id = " + expected));
                     Assert.Equal("Karta skladové položky " + expected, f.Text);
                     f.Close();
                 }
@@ -105,8 +115,10 @@ namespace StockMng.Tests
             Ui.Click(f, "btAutomaticPartName");
             Assert.Equal("R10k-0805", Get<TextBox>(f, "tbPartNumber").Text);
             Get<TextBox>(f, "tbDescription").Text = "Rezistor 10k 1%";
+            Assert.True(Get<CheckBox>(f, "chbActive").Checked);
+            Get<CheckBox>(f, "chbActive").Checked = false;
             Ui.Click(f, "btnUlozStockItem");
-            Assert.Equal("R10k-0805|Rezistor 10k 1%|1", Db.Scalar("SELECT CONCAT_WS('|', PartNumber, Description, Manufacturer) FROM tblStockItems WHERE Id = 1000"));
+            Assert.Equal("R10k-0805|Rezistor 10k 1%|1|0", Db.Scalar("SELECT CONCAT_WS('|', PartNumber, Description, Manufacturer, Active) FROM tblStockItems WHERE Id = 1000"));
 
             using (new MessageBoxes())
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,6 +36,17 @@ namespace StockMng.Tests
                 "SELECT CONCAT_WS('|', StockName, SupplierName, InvoiceDate, CurrencyRate, Open, Valid) FROM tblStockInNotes WHERE Description = 'Součástky'"));
             Assert.Single(Ui.Table(f, "dgvStockInNotes").Rows);
 
+            // a save that fails leaves the note in the list as it was
+            Ui.Row(f, "dgvStockInNotes", 0, "editStockInNotes");
+            Get<TextBox>(f, "tabSINtbDescription").Text = "Změna";
+            Get<TextBox>(f, "tabSINtbRate").Text = "x";
+            using (var mb = new MessageBoxes())
+            {
+                Ui.Click(f, "tabSINbtnUlozit");
+                Assert.StartsWith("Chybné zadání", mb.Texts.Single());
+            }
+            Assert.Equal("Součástky", Ui.Table(f, "dgvStockInNotes").Rows[0]["Description"]);
+
             Ui.Row(f, "dgvStockInNotes", 0, "editStockInNotes");
             Ui.Click(f, "tabSINbtnSmazat");
             Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM tblStockInNotes"));
@@ -69,7 +81,7 @@ namespace StockMng.Tests
             Get<ComboBox>(f, "tabSONcbJobNumber").SelectedValue = 1;
             Get<TextBox>(f, "tabSONtbDescription").Text = "Dodávka";
             Ui.Click(f, "tabSONbtnUlozit");
-            Assert.Equal("Hlavní|ACME|1|1|Z100 - Řídicí jednotka", Db.Scalar(
+            Assert.Equal("Hlavní|ACME|1|100|Řídicí jednotka", Db.Scalar(
                 "SELECT CONCAT_WS('|', StockName, CustomerName, JobId, JobNumber, JobName) FROM tblStockOutNotes WHERE Description = 'Dodávka'"));
             Assert.Equal("Z100 - Řídicí jednotka", Ui.Table(f, "dgvStockOutNotes").Rows[0]["_sJobName"]);
             Ui.Row(f, "dgvStockOutNotes", 0, "editStockOutNotes");

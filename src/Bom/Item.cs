@@ -128,7 +128,7 @@ namespace StockMng.Bom
                         packageShort = "C" + eaglePackage.Remove(0, 1) + "-";
                     else
                         packageShort = eaglePackage + "-";
-                    ret = "L" + packageShort + "-" + param;
+                    ret = "L" + packageShort + param;
                     break;
                 case Stock.Category.DevCategory.Led:
                     ret = eagleValue;

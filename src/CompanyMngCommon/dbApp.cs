@@ -12,15 +12,21 @@ namespace CompanyMngCommon
             if (!u.dbConnect(out conn)) return null;
             try
             {
-                MySqlCommand cmd = new MySqlCommand(sql, conn);
-                for (int i = 0; i < values.Length; i++)
-                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
-                return cmd.ExecuteScalar();
+                return dbScalar(conn, sql, values);
             }
             finally
             {
                 u.dbClose(conn);
             }
+        }
+
+        // on the caller's connection, inside its transaction when it has one
+        private object dbScalar(MySqlConnection conn, string sql, params object[] values)
+        {
+            MySqlCommand cmd = new MySqlCommand(sql, conn);
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@p" + i, values[i]);
+            return cmd.ExecuteScalar();
         }
 
         // one tblStockQuantities row for every stock
@@ -31,13 +37,15 @@ namespace CompanyMngCommon
                 "(SELECT * FROM tblStockQuantities q WHERE q.StockItemId = @p0 AND q.StockId = s.Id);", nStockItemId);
         }
 
-        // quantity per stock = stock-ins - stock-outs
-        public void countStockQuantity(int nStockItemId)
+        // quantity per stock = stock-ins - stock-outs; on the caller's connection when it passes one
+        public void countStockQuantity(int nStockItemId, MySqlConnection conn = null)
         {
-            dbScalar("UPDATE tblStockQuantities q SET Quantity = " +
+            string sql = "UPDATE tblStockQuantities q SET Quantity = " +
                 "(SELECT COALESCE(SUM(Quantity), 0) FROM tblStockIn WHERE StockItemId = @p0 AND StockId = q.StockId) - " +
                 "(SELECT COALESCE(SUM(Quantity), 0) FROM tblStockOut WHERE StockItemId = @p0 AND StockId = q.StockId) " +
-                "WHERE q.StockItemId = @p0;", nStockItemId);
+                "WHERE q.StockItemId = @p0;";
+            if (conn == null) dbScalar(sql, nStockItemId);
+            else dbScalar(conn, sql, nStockItemId);
         }
 
         public void getStockItemQuantity(int nStockItemId, int nStockId, out int nQuantity)
