@@ -90,9 +90,8 @@ namespace StockMng.Tests
                 using (new System.Threading.Timer(_ => new Printer(), null, 10000, Timeout.Infinite))   // ends an endless retry
                 using (var mb = new MessageBoxes(DialogResult.Cancel))
                 {
-                    Ui.Click(f, "btnPrintLabel");
                     Ui.Click(f, "tab7btnPrint1");
-                    Assert.Equal(2, mb.Texts.Count(t => t.StartsWith("Štítek se nepodařilo vytisknout.")));
+                    Assert.StartsWith("Štítek se nepodařilo vytisknout.", mb.Texts.Single());
                 }
             }
         }

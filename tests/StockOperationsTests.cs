@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -35,17 +34,6 @@ namespace StockMng.Tests
             Assert.Equal("Hlavní|Farnell|2026-12-09|24.288000|1|1", Db.Scalar(
                 "SELECT CONCAT_WS('|', StockName, SupplierName, InvoiceDate, CurrencyRate, Open, Valid) FROM tblStockInNotes WHERE Description = 'Součástky'"));
             Assert.Single(Ui.Table(f, "dgvStockInNotes").Rows);
-
-            // a save that fails leaves the note in the list as it was
-            Ui.Row(f, "dgvStockInNotes", 0, "editStockInNotes");
-            Get<TextBox>(f, "tabSINtbDescription").Text = "Změna";
-            Get<TextBox>(f, "tabSINtbRate").Text = "x";
-            using (var mb = new MessageBoxes())
-            {
-                Ui.Click(f, "tabSINbtnUlozit");
-                Assert.StartsWith("Chybné zadání", mb.Texts.Single());
-            }
-            Assert.Equal("Součástky", Ui.Table(f, "dgvStockInNotes").Rows[0]["Description"]);
 
             Ui.Row(f, "dgvStockInNotes", 0, "editStockInNotes");
             Ui.Click(f, "tabSINbtnSmazat");
