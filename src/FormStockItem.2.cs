@@ -122,7 +122,7 @@ namespace StockMng
             }
         }
 
-        private void updateStockItem(int oldId, int newId)
+        private bool updateStockItem(int oldId, int newId)
         {
             dbUtils myDb = new dbUtils();
 
@@ -196,6 +196,7 @@ namespace StockMng
                     while (myReader.Read())
                     {
                     }
+                    return true;
                 }
                 catch (Exception ex)
                 {
@@ -206,6 +207,7 @@ namespace StockMng
                     myDb.dbClose(myConnection);
                 }
             }
+            return false;
         }
 
 
@@ -274,7 +276,7 @@ namespace StockMng
             if (formOpenMode == FormOpenModeVals.dreOpenExisting)
             {
                 iNewId = int.Parse(tbId.Text);
-                updateStockItem(iNewId, iNewId);
+                if (!updateStockItem(iNewId, iNewId)) return false;
             }
             if (formOpenMode == FormOpenModeVals.dreAddNew || formOpenMode == FormOpenModeVals.dreClone)
             {
@@ -282,7 +284,7 @@ namespace StockMng
                     return false;
 
                 MessageBox.Show("Bylo vytvořeno nové skladové číslo \r\n" + iNewId.ToString());
-                updateStockItem(nTemporaryStockItemId, iNewId);
+                if (!updateStockItem(nTemporaryStockItemId, iNewId)) return false;
                 nStockItemId = iNewId;
                 tbId.Text = iNewId.ToString();
             }
@@ -439,9 +441,11 @@ namespace StockMng
 
         private void printDocument1_PrintPage_1(object sender, PrintPageEventArgs e)
         {
-            Bitmap bm = new Bitmap(tab2dgvSaleItems.Width, tab2dgvSaleItems.Height);
-            tab2dgvSaleItems.DrawToBitmap(bm, new System.Drawing.Rectangle(0, 0, tab2dgvSaleItems.Width, tab2dgvSaleItems.Height));
-            e.Graphics.DrawImage(bm, 0, 0);
+            using (Bitmap bm = new Bitmap(tab2dgvSaleItems.Width, tab2dgvSaleItems.Height))
+            {
+                tab2dgvSaleItems.DrawToBitmap(bm, new System.Drawing.Rectangle(0, 0, tab2dgvSaleItems.Width, tab2dgvSaleItems.Height));
+                e.Graphics.DrawImage(bm, 0, 0);
+            }
         }
 
         private void cbClassA_SelectedIndexChanged(object sender, EventArgs e)

@@ -599,7 +599,7 @@ namespace StockMng
                 }
                 catch (Exception ex)
                 {
-
+                    MessageBox.Show("Chyba\r\n" + ex);
                 }
             }
         }

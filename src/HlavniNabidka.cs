@@ -30,8 +30,14 @@ namespace StockMng
 
         private void openStockItem(FormStockItem.FormOpenModeVals mode)
         {
+            int nId;
+            if (!int.TryParse(tbSkladoveCislo.Text, out nId) && mode != FormStockItem.FormOpenModeVals.dreAddNew)
+            {
+                MessageBox.Show("Chybné skladové číslo.");
+                return;
+            }
             FormStockItem f = new FormStockItem();
-            int.TryParse(tbSkladoveCislo.Text, out f.nStockItemId);
+            f.nStockItemId = nId;
             f.formOpenMode = mode;
             openForm(f);
         }
