@@ -258,7 +258,7 @@ namespace StockMng
             this.Name = "FormStockInventory";
             this.ShowInTaskbar = false;
             this.Text = "Inventura skladu";
-            this.Load += new System.EventHandler(this.FormSestavy_Load);
+            this.Load += new System.EventHandler(this.FormStockInventory_Load);
             this.tabControl1.ResumeLayout(false);
             this.tabInventory.ResumeLayout(false);
             this.tabInventory.PerformLayout();

@@ -17,7 +17,7 @@ namespace StockMng
         }
 
         //------------------------------------------------------------------------------------------------------
-        private void FormSestavy_Load(object sender, EventArgs e)
+        private void FormStockInventory_Load(object sender, EventArgs e)
         {
             this.Top = 50;
             this.Left = 30;

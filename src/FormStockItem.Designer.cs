@@ -2163,7 +2163,7 @@ namespace StockMng
             this.btnPrintStockItem.TabIndex = 197;
             this.btnPrintStockItem.Text = "Tisk karty";
             this.btnPrintStockItem.UseVisualStyleBackColor = true;
-            this.btnPrintStockItem.Click += new System.EventHandler(this.button2_Click);
+            this.btnPrintStockItem.Click += new System.EventHandler(this.btnPrintStockItem_Click);
             // 
             // btnPrintLabel
             // 
@@ -2200,7 +2200,7 @@ namespace StockMng
             // 
             // printDocument1
             // 
-            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage_1);
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
             // 
             // FormStockItem
             // 

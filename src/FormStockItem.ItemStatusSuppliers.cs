@@ -434,12 +434,12 @@ namespace StockMng
         {
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnPrintStockItem_Click(object sender, EventArgs e)
         {
             printDocument1.Print();
         }
 
-        private void printDocument1_PrintPage_1(object sender, PrintPageEventArgs e)
+        private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
         {
             using (Bitmap bm = new Bitmap(tab2dgvSaleItems.Width, tab2dgvSaleItems.Height))
             {

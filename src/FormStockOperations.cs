@@ -13,7 +13,7 @@ namespace StockMng
 			InitializeComponent();
 		}
 
-		private void FormSestavy_Load(object sender, EventArgs e)
+		private void FormStockOperations_Load(object sender, EventArgs e)
 		{
 			this.Top = 50;
 			this.Left = 30;
@@ -744,7 +744,7 @@ namespace StockMng
 			tabSTRloadCurrencyRate();
 		}
 
-		private void tabSTRdtpInvoiceDate_ValueChanged(object sender, EventArgs e)
+		private void tabSTRdtpDate_ValueChanged(object sender, EventArgs e)
 		{
 			tabSTRloadCurrencyRate();
 		}

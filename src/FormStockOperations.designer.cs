@@ -1085,7 +1085,7 @@ namespace StockMng
       this.tabSTRdtpDate.Name = "tabSTRdtpDate";
       this.tabSTRdtpDate.Size = new System.Drawing.Size(211, 24);
       this.tabSTRdtpDate.TabIndex = 73;
-      this.tabSTRdtpDate.ValueChanged += new System.EventHandler(this.tabSTRdtpInvoiceDate_ValueChanged);
+      this.tabSTRdtpDate.ValueChanged += new System.EventHandler(this.tabSTRdtpDate_ValueChanged);
       // 
       // label18
       // 
@@ -1491,7 +1491,7 @@ namespace StockMng
       this.Name = "FormStockOperations";
       this.ShowInTaskbar = false;
       this.Text = "Skladové operace";
-      this.Load += new System.EventHandler(this.FormSestavy_Load);
+      this.Load += new System.EventHandler(this.FormStockOperations_Load);
       this.tabControl1.ResumeLayout(false);
       this.tabPrijemky.ResumeLayout(false);
       this.tabPrijemky.PerformLayout();
