@@ -28,7 +28,7 @@ namespace StockMng
             this.label30 = new System.Windows.Forms.Label();
             this.tabSIVdtpDate = new System.Windows.Forms.DateTimePicker();
             this.label18 = new System.Windows.Forms.Label();
-            this.tabSTRtbNote = new System.Windows.Forms.TextBox();
+            this.tabSIVtbNote = new System.Windows.Forms.TextBox();
             this.label21 = new System.Windows.Forms.Label();
             this.tabSIVbtnSmazat = new System.Windows.Forms.Button();
             this.tabSIVbtnUlozit = new System.Windows.Forms.Button();
@@ -69,7 +69,7 @@ namespace StockMng
             this.tabInventory.Controls.Add(this.label30);
             this.tabInventory.Controls.Add(this.tabSIVdtpDate);
             this.tabInventory.Controls.Add(this.label18);
-            this.tabInventory.Controls.Add(this.tabSTRtbNote);
+            this.tabInventory.Controls.Add(this.tabSIVtbNote);
             this.tabInventory.Controls.Add(this.label21);
             this.tabInventory.Controls.Add(this.tabSIVbtnSmazat);
             this.tabInventory.Controls.Add(this.tabSIVbtnUlozit);
@@ -180,15 +180,15 @@ namespace StockMng
             this.label18.TabIndex = 72;
             this.label18.Text = "Poznámka";
             // 
-            // tabSTRtbNote
+            // tabSIVtbNote
             // 
-            this.tabSTRtbNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.tabSTRtbNote.Location = new System.Drawing.Point(286, 83);
-            this.tabSTRtbNote.Margin = new System.Windows.Forms.Padding(4);
-            this.tabSTRtbNote.Multiline = true;
-            this.tabSTRtbNote.Name = "tabSTRtbNote";
-            this.tabSTRtbNote.Size = new System.Drawing.Size(205, 171);
-            this.tabSTRtbNote.TabIndex = 71;
+            this.tabSIVtbNote.Font = new System.Drawing.Font("Microsoft Sans Serif", 10.8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.tabSIVtbNote.Location = new System.Drawing.Point(286, 83);
+            this.tabSIVtbNote.Margin = new System.Windows.Forms.Padding(4);
+            this.tabSIVtbNote.Multiline = true;
+            this.tabSIVtbNote.Name = "tabSIVtbNote";
+            this.tabSIVtbNote.Size = new System.Drawing.Size(205, 171);
+            this.tabSIVtbNote.TabIndex = 71;
             // 
             // label21
             // 
@@ -275,7 +275,7 @@ namespace StockMng
         private System.Windows.Forms.DataGridView dgvStockInventory;
         private System.Windows.Forms.DateTimePicker tabSIVdtpDate;
         private System.Windows.Forms.Label label18;
-        private System.Windows.Forms.TextBox tabSTRtbNote;
+        private System.Windows.Forms.TextBox tabSIVtbNote;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.ComboBox tabSIVcbStock;
         private System.Windows.Forms.Label label30;

@@ -105,7 +105,7 @@ namespace StockMng
                 tabSIVcbStock.SelectedValue = -1;
                 tabSIVtbDocName.Text = "";
                 tabSIVtbDocNumber.Text = "";
-                tabSTRtbNote.Text = "";
+                tabSIVtbNote.Text = "";
                 tabSIVdtpDate.Value = DateTime.Now;
                 tabSIVchbOpen.Checked = true;
                 tabSIVchbValid.Checked = true;
@@ -117,7 +117,7 @@ namespace StockMng
                     tabSIVcbStock.SelectedValue = dr.Cells["StockId"].Value;
                     tabSIVtbDocName.Text = dr.Cells["DocName"].Value.ToString();
                     tabSIVtbDocNumber.Text = dr.Cells["Id"].Value.ToString().PadLeft(5, '0');
-                    tabSTRtbNote.Text = dr.Cells["Note"].Value.ToString();
+                    tabSIVtbNote.Text = dr.Cells["Note"].Value.ToString();
                     tabSIVchbOpen.Checked = (bool)dr.Cells["Open"].Value;
                     tabSIVchbValid.Checked = (bool)dr.Cells["Valid"].Value;
                     tabSIVdtpDate.Value = (DateTime)dr.Cells["InventoryDate"].Value;
@@ -151,7 +151,7 @@ namespace StockMng
                 selRow["StockId"] = tabSIVcbStock.SelectedValue;
                 selRow["StockName"] = tabSIVcbStock.Text;
                 selRow["DocName"] = tabSIVtbDocName.Text;
-                selRow["Note"] = tabSTRtbNote.Text;
+                selRow["Note"] = tabSIVtbNote.Text;
                 selRow["InventoryDate"] = DateTime.Parse(tabSIVdtpDate.Text);
                 selRow["Open"] = tabSIVchbOpen.Checked;
                 selRow["Valid"] = tabSIVchbValid.Checked;

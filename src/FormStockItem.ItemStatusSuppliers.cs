@@ -465,13 +465,13 @@ namespace StockMng
 
         private void loadTabStatus()
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
             dbApp myApp = new dbApp();
             myApp.checkExistStockQuantities (nStockItemId);
             myApp.countStockQuantity(nStockItemId);
 
             var sSql = string.Format("SELECT * FROM tblStockQuantities WHERE StockItemId LIKE " + nStockItemId.ToString() + " ORDER BY StockPriority ASC;");
-            myPsql.dbOpenDataGridView(dgvStockQuantities, "tblStockQuantities", sSql);
+            myDb.dbOpenDataGridView(dgvStockQuantities, "tblStockQuantities", sSql);
             dgvStockQuantities.ClearSelection();
             foreach (DataGridViewColumn column in dgvStockQuantities.Columns)
                 column.Visible = false;
@@ -510,7 +510,7 @@ namespace StockMng
 
         private void updateStockQuantity()
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
             DataTable dt = (System.Data.DataTable)dgvStockQuantities.DataSource;
             DataRow dr = null;
 
@@ -530,7 +530,7 @@ namespace StockMng
                 dr["StockLocation"] = tab1tbStockLocation.Text;
                 dr["Edited"] = System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 dt.AcceptChanges();
-                myPsql.dbUpdateDataGridView(dgvStockQuantities, "tblStockQuantities");
+                myDb.dbUpdateDataGridView(dgvStockQuantities, "tblStockQuantities");
             }
             catch (Exception ex)
             {
@@ -561,10 +561,10 @@ namespace StockMng
 
         private void loadTabSuppliers()
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
 
             string sSql = string.Format("SELECT * FROM tblSaleItems WHERE StockItemId LIKE '" + nStockItemId.ToString() + "'" + "ORDER BY Priority ASC;");
-            myPsql.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
+            myDb.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
 
             foreach (DataGridViewColumn column in tab2dgvSaleItems.Columns)
                 column.Visible = false;
@@ -660,10 +660,10 @@ namespace StockMng
 
         private bool updateSaleItem()
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
             DataTable dt = (System.Data.DataTable)tab2dgvSaleItems.DataSource;
             DataRow dr = null;
-            DataRow drSupllier = null;
+            DataRow drSupplier = null;
             int iTmp;
             float fTmp;
 
@@ -688,7 +688,7 @@ namespace StockMng
             {
                 var sFind2 = string.Empty;
                 sFind2 += String.Format("Id = {0}", tab2cbSupplier.SelectedValue);
-                drSupllier = dtSuppliers.Select(sFind2)[0];
+                drSupplier = dtSuppliers.Select(sFind2)[0];
             }
             catch (Exception)
             {
@@ -700,7 +700,7 @@ namespace StockMng
             try
             {
                 //Load paramters from supllier - priority
-                dr["Priority"] = drSupllier["Priority"];
+                dr["Priority"] = drSupplier["Priority"];
 
                 dr["StockItemId"] = tbId.Text;
                 dr["StockItemPartNumber"] = tbPartNumber.Text;
@@ -756,10 +756,10 @@ namespace StockMng
                 dr["Edited"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                 dt.AcceptChanges();
-                myPsql.dbUpdateDataGridView(tab2dgvSaleItems, "tblSaleItems");
+                myDb.dbUpdateDataGridView(tab2dgvSaleItems, "tblSaleItems");
 
                 string sSql = string.Format("SELECT * FROM tblSaleItems WHERE StockItemId = '" + nStockItemId.ToString() + "'" + "ORDER BY Id ASC;");
-                myPsql.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
+                myDb.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
 
             }
             catch (Exception ex)
@@ -779,11 +779,11 @@ namespace StockMng
 
         private void tab2btnSmazat_Click(object sender, EventArgs e)
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
             if (tab2dgvSaleItems.SelectedRows.Count == 0) return;
-            myPsql.dbDeleteDataGridViewSelectedRow(tab2dgvSaleItems, "tblSaleItems");
+            myDb.dbDeleteDataGridViewSelectedRow(tab2dgvSaleItems, "tblSaleItems");
             string sSql = string.Format("SELECT * FROM tblSaleItems WHERE StockItemId = '" + nStockItemId.ToString() + "'" + "ORDER BY Id ASC;");
-            myPsql.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
+            myDb.dbOpenDataGridView(tab2dgvSaleItems, "tblSaleItems", sSql);
             editSaleItem(tab2dgvSaleItems.RowCount - 1);
         }
 
@@ -819,11 +819,11 @@ namespace StockMng
 
         private void loadTabStockIn()
         {
-            dbUtils myPsql = new dbUtils();
+            dbUtils myDb = new dbUtils();
             tab3cbManufacturer.SelectedIndex = cbManufacturer.SelectedIndex;
 
             string sSql = string.Format("SELECT * FROM tblStockIn WHERE StockItemId = '" + nStockItemId.ToString() + "'" + "ORDER BY StockInDate DESC;");
-            myPsql.dbOpenDataGridView(dgvStockIn, "tblStockIn", sSql);
+            myDb.dbOpenDataGridView(dgvStockIn, "tblStockIn", sSql);
 
             foreach (DataGridViewColumn column in dgvStockIn.Columns)
                 column.Visible = false;

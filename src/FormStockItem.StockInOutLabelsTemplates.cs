@@ -573,9 +573,9 @@ namespace StockMng
                     DataTable dtStockOutNotes = new DataTable();
                     DataRow drStockOutNotes = null;
 
-                    string sSqlStockInNotes = "SELECT * FROM tblStockOutNotes WHERE Id = '" + r.Cells["StockOutNoteId"].Value.ToString() + "';";
+                    string sSqlStockOutNotes = "SELECT * FROM tblStockOutNotes WHERE Id = '" + r.Cells["StockOutNoteId"].Value.ToString() + "';";
 
-                    utils.dbOpenDataTable(out dtStockOutNotes, "tblStockOutNotes", sSqlStockInNotes);
+                    utils.dbOpenDataTable(out dtStockOutNotes, "tblStockOutNotes", sSqlStockOutNotes);
                     if (dtStockOutNotes.Rows.Count > 0)
                     {
                         drStockOutNotes = dtStockOutNotes.Rows[0];
