@@ -78,11 +78,6 @@ namespace StockMng
         {
             try
             {
-                StringFormat strFormat = new StringFormat();
-                strFormat.Alignment = StringAlignment.Near;
-                strFormat.LineAlignment = StringAlignment.Center;
-                strFormat.Trimming = StringTrimming.EllipsisCharacter;
-
                 arrColumnLefts.Clear();
                 arrColumnWidths.Clear();
                 iCellHeight = 0;
@@ -125,7 +120,7 @@ namespace StockMng
                     foreach (DataGridViewColumn GridCol in dgvDocContent.Columns)
                         if (GridCol.Visible)
                         {
-                            iTmpWidth = (int)(Math.Floor((double)((double)GridCol.Width / (double)iTotalWidth * (double)e.MarginBounds.Width)));
+                            iTmpWidth = (int)Math.Floor((double)GridCol.Width / iTotalWidth * e.MarginBounds.Width);
 
                             int iTmpHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn;
 
@@ -287,7 +282,7 @@ namespace StockMng
             foreach (DataGridViewColumn gridCol in dgvDocContent.Columns)
                 if (gridCol.Visible)
                 {
-                    iTmpWidth = (int)(Math.Floor((double)((double)gridCol.Width / (double)iTotalWidth * (double)e.MarginBounds.Width)));
+                    iTmpWidth = (int)Math.Floor((double)gridCol.Width / iTotalWidth * e.MarginBounds.Width);
 
                     iHeaderHeight = Math.Max(iHeaderHeight, (int)(e.Graphics.MeasureString(gridCol.HeaderText,
                         gridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height) + nTableCellHeightAddOn);

@@ -40,8 +40,7 @@ namespace StockMng
 
         private string paramAdd(string param, string value)
         {
-            string str = "&" + param + "=" + value;
-            return str;
+            return "&" + param + "=" + value;
         }
 
         public override bool SearchParts(searchTerm id, string query)
@@ -78,9 +77,7 @@ namespace StockMng
             urlBuilder.Append(paramAdd("callInfo.responseDataFormat", "JSON"));
             urlBuilder.Append(paramAdd("callinfo.apiKey", "YOUR_API_KEY"));
 
-            string strJOut = "";
-
-            strJOut = ReadFromDistributor(urlBuilder.ToString());
+            string strJOut = ReadFromDistributor(urlBuilder.ToString());
 
             if (strJOut == "") // nalezeno nic
                 return false;

@@ -119,8 +119,7 @@ namespace StockMng
             sSql = "SELECT * FROM  stockmng.tblBomVariants WHERE Id=" + this.nVariantId.ToString() + ";";
             c.dbOpenDataTable(out dtVariants, "tblBomVariants", sSql);
 
-            string s = "Production - " + dtBomList.Rows[0]["DocNumber"].ToString().PadLeft(7, '0') + "-" + dtVariants.Rows[0]["VariantMark"].ToString() +", rev." + dtBomList.Rows[0]["DocRevision"].ToString();
-            return (s);
+            return "Production - " + dtBomList.Rows[0]["DocNumber"].ToString().PadLeft(7, '0') + "-" + dtVariants.Rows[0]["VariantMark"].ToString() +", rev." + dtBomList.Rows[0]["DocRevision"].ToString();
         }
 
         private string loadBomProductionNote()
@@ -136,8 +135,7 @@ namespace StockMng
             sSql = "SELECT * FROM  stockmng.tblBomVariants WHERE Id=" + this.nVariantId.ToString() + ";";
             c.dbOpenDataTable(out dtVariants, "tblBomVariants", sSql);
 
-            string s2 = "Production of " + this.nSetsQuantity.ToString() + " sets " + dtBomList.Rows[0]["DocNumber"].ToString().PadLeft(7, '0') + " variant " + dtVariants.Rows[0]["VariantMark"].ToString() + ", rev." + dtBomList.Rows[0]["DocRevision"].ToString();
-            return (s2);
+            return "Production of " + this.nSetsQuantity.ToString() + " sets " + dtBomList.Rows[0]["DocNumber"].ToString().PadLeft(7, '0') + " variant " + dtVariants.Rows[0]["VariantMark"].ToString() + ", rev." + dtBomList.Rows[0]["DocRevision"].ToString();
         }
 
         private void loadBomProductionDetail()
@@ -354,11 +352,7 @@ namespace StockMng
                     }
                     reader.Close();
 
-                    DataTable dtTmp;
                     int nNoteId = (int)cmd.LastInsertedId;
-
-                    sSQL = "SELECT * FROM tblStockOutNotes WHERE Id=" + nNoteId.ToString() + ";";
-                    c.dbOpenDataTable(out dtTmp, "tblStockOutNotes", sSQL);
 
                     int nStockId = int.Parse(this.cbStock.SelectedValue.ToString());
                     int nStockIndex = this.cbStock.SelectedIndex;
@@ -373,7 +367,7 @@ namespace StockMng
                             int nPendingQuantity = nTotalQuantity - nShippedQuantity;
                             float fPrice; string sCurr; int nCurrId;
 
-                            a.getStockItemPrice(int.Parse(dr.Cells["StockItemId"].Value.ToString()), int.Parse(this.cbStock.SelectedValue.ToString()), false, out fPrice, out sCurr, out nCurrId);
+                            a.getStockItemPrice(int.Parse(dr.Cells["StockItemId"].Value.ToString()), nStockId, false, out fPrice, out sCurr, out nCurrId);
 
                             if (nTotalQuantity > 0)
                             {

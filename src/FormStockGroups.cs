@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using MySql.Data;
 using MySql.Data.MySqlClient;
-using System.Data.SqlClient;
 using CompanyMngCommon;
 
 namespace StockMng

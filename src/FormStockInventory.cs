@@ -22,7 +22,6 @@ namespace StockMng
             this.Top = 50;
             this.Left = 30;
             this.Size = new Size(1330, 860);
-            dbUtils duts = new dbUtils();
 
             loadStocks();
             loadTabStockInventory();

@@ -127,7 +127,7 @@ namespace StockMng
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show("Chybné zadání\r\n" + ex).ToString();
+                            MessageBox.Show("Chybné zadání\r\n" + ex);
                         }
                         finally
                         {
@@ -217,7 +217,6 @@ namespace StockMng
                     tab3cbStockInNotes.SelectedValue = r.Cells["StockInNoteId"].Value;
                     tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
                     tab3cbSupplier.SelectedValue = r.Cells["SupplierId"].Value;
-                    tab3cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
                     tab3cbStock.SelectedValue = r.Cells["StockId"].Value;
                     tab3tbSerialNumber.Text = r.Cells["SerialNumber"].Value.ToString();
                     tab3tbQuantity.Text = r.Cells["Quantity"].Value.ToString();
@@ -396,7 +395,6 @@ namespace StockMng
 
             tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"];
             tab3cbSupplier.SelectedValue = drStockInNotes["SupplierId"];
-            tab3cbCurrency.SelectedValue = drStockInNotes["CurrencyId"];
             tab3cbStock.SelectedValue = drStockInNotes["StockId"];
             tab3tbInvoiceNumber.Text = drStockInNotes["InvoiceNumber"].ToString();
             tab3dtpDate.Value = (DateTime)drStockInNotes["InvoiceDate"];
@@ -587,7 +585,6 @@ namespace StockMng
                     }
 
                     tab4cbStockOutNotes.SelectedValue = r.Cells["StockOutNoteId"].Value;
-                    tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
                     tab4cbCurrency.SelectedValue = r.Cells["CurrencyId"].Value;
                     tab4cbStock.SelectedValue = r.Cells["StockId"].Value;
                     tab4tbCustomer.Text = r.Cells["CustomerName"].Value.ToString();

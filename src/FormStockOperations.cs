@@ -18,7 +18,6 @@ namespace StockMng
 			this.Top = 50;
 			this.Left = 30;
 			this.Size = new Size(1330, 860);
-			dbUtils oDBUtils = new dbUtils();
 
 			loadSuppliers();
 			loadCustomers();
@@ -85,7 +84,7 @@ namespace StockMng
 			string sQuery;
 			sQuery = "SELECT * FROM  stockmng.tblJobs ORDER BY JobStart DESC;";
 			oDBUtils.dbOpenDataTable(out dt, "stockmng.tblJobs", sQuery);
-			dt.Columns.Add("_sJobLongName", typeof(String)).SetOrdinal(10); ;
+			dt.Columns.Add("_sJobLongName", typeof(String)).SetOrdinal(10);
 			try
 			{
 				foreach (DataRow dr in dt.Rows)
@@ -344,7 +343,7 @@ namespace StockMng
 			DataTable dtJobs;
 			oDBUtils.dbOpenDataTable(out dtJobs, "tblJobs");
 
-			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8); ;
+			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8);
 			foreach (DataRow dr in dt.Rows)
 			{
 				try
@@ -531,7 +530,7 @@ namespace StockMng
 			DataTable dtJobs;
 			oDBUtils.dbOpenDataTable(out dtJobs, "tblJobs");
 
-			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8); ;
+			dt.Columns.Add("_sJobName", typeof(String)).SetOrdinal(8);
 			foreach (DataRow dr in dt.Rows)
 			{
 				try

@@ -42,7 +42,6 @@ namespace StockMng
         {
             foreach (MyListItem c in flowLayoutPanel1.Controls)
             {
-                string all = "wl_" + ((Form)sender).Text;
                 if(c.Tag == sender)
                 {
                     flowLayoutPanel1.Controls.Remove(c);
