@@ -73,9 +73,9 @@ namespace StockMng
             urlBuilder.Append(paramAdd("resultsSettings.numberOfResults", resultsSettings.numberOfResults));
             urlBuilder.Append(paramAdd("resultsSettings.refinements.filters", resultsSettings.filters));
             urlBuilder.Append(paramAdd("resultsSettings.responseGroup", resultsSettings.responseGroup));
-            urlBuilder.Append(paramAdd("callInfo.omitXmlSchema", "false"));
-            urlBuilder.Append(paramAdd("callInfo.responseDataFormat", "JSON"));
-            urlBuilder.Append(paramAdd("callinfo.apiKey", "YOUR_API_KEY"));
+            urlBuilder.Append(paramAdd("callInfo.omitXmlSchema", Userinfo.omitXmlSchema));
+            urlBuilder.Append(paramAdd("callInfo.responseDataFormat", Userinfo.responseDataFormat));
+            urlBuilder.Append(paramAdd("callinfo.apiKey", Userinfo.apiKey));
 
             string strJOut = ReadFromDistributor(urlBuilder.ToString());
 
