@@ -212,7 +212,7 @@ namespace StockMng
                     Mfg[i] = ' ';
                 }
             }
-            string data_DATE_CODE  = new string(Mfg);
+            string data_Mfg        = new string(Mfg);
 
             zpl.Replace("[DATAMATRIX_GS1_1]", "^BXN,1,200,26,26,4,@\r\n^CVY^FD@" + "101" + data_GTIN + "21" + data_SN + "@d029" + "241" + data_PN + 
                                                                                                                    "@d029" + "11"  + dtDate.ToString("yyMMdd") + "");
@@ -222,9 +222,7 @@ namespace StockMng
                                                                                                                    "@d029" + "11" + dtDate.ToString("yyMMdd") + "");
             zpl.Replace("[DATAMATRIX_GS1_4]", "^BXN,4,200,26,26,4,@\r\n^CVY^FD@" + "101" + data_GTIN + "21" + data_SN + "@d029" + "241" + data_PN +
                                                                                                                    "@d029" + "11" + dtDate.ToString("yyMMdd") + "");
-            string sCommand = zpl.ToString();
-
-            PrintLabel_Generic(sCommand);
+            PrintLabel_Generic(zpl.ToString());
         }
 
         public void PrintLabel_Generic(String sZPL)
